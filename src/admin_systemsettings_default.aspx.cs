@@ -1,0 +1,264 @@
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data.SqlClient;
+using MDM.PasswordsService;
+using MDM.BackgroundTasksService;
+using MDM.AuditingService;
+using System.Security.Cryptography.X509Certificates;
+using MDM.CertificateManagementService;
+using Telerik.Web.UI;
+using System.IO;
+using System.Web.Security;
+using System.DirectoryServices;
+using System.DirectoryServices.AccountManagement;
+using System.Net.Mail;
+using DuoUniversal;
+using MDM.EnumsAndStructs;
+
+    public partial class admin_systemsettings_default : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Each protected field is assigned when its Build method runs, so it stays null until
+        /// BuildMiscellaneousPage (or the matching mobile builder) has created the control.
+        /// </summary>
+        protected RadComboBox MaxDocumentSize;
+        protected TextBox AllowedDocumentTypes;
+        protected RadioButtonList DisableGuidedTour;
+        protected RadioButtonList HideEmailsInPermalinks;
+        protected RadPageView MiscellaneousPage;
+        protected RadioButtonList MobileAccessEnabled;
+        protected RadioButtonList MobileAccessPermissionsDefault;
+
+        /// <summary>
+        /// Builds the maximum document size drop-down and publishes it through the MaxDocumentSize
+        /// field before the items are added, so code reading the field sees the same instance
+        /// placed on the page.
+        /// </summary>
+        private RadComboBox BuildComboBox()
+        {
+            RadComboBox rcbColumns = new RadComboBox();
+            MaxDocumentSize = rcbColumns;
+            // The skin is applied before ID and the explicit Width, Skin and style are set, so
+            // these later assignments take precedence over anything the theme supplies.
+            rcbColumns.ApplyStyleSheetSkin(this);
+            // The ID must stay "MaxDocumentSize"; it names the control's client and form keys, and
+            // changing it breaks any script or posted-value lookup that uses this name.
+            rcbColumns.ID = "MaxDocumentSize";
+            rcbColumns.Width = 225;
+            rcbColumns.Skin = "Metro";
+            rcbColumns.Attributes["style"] = "padding-top: 10px;";
+            AddMaxDocumentSizeItems(rcbColumns.Items);
+
+            return rcbColumns;
+        }
+
+        private LiteralControl BuildAllowedDocumentTypesLabel()
+        {
+            // The label asks for a comma separated list of extensions without dots, such as
+            // docx,pdf,xlsx, which is the format the text box below is expected to hold.
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Restrict uploading of documents to the following extensions only (comma separate like docx,pdf,xlsx) :</strong>&nbsp;<br />\r\n                    ");
+        }
+
+        private TextBox BuildTextBox()
+        {
+            TextBox txt = new TextBox();
+            AllowedDocumentTypes = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "AllowedDocumentTypes";
+            // Caps the allowed-extension list at 200 characters on the client side.
+            txt.MaxLength = 200;
+            txt.Width = 600;
+
+            return txt;
+        }
+
+        private LiteralControl BuildDisableGuidedTourLabel()
+        {
+            return new LiteralControl("\r\n                                           \r\n                    <br /><br />\r\n\r\n                    <strong>Disable the popup Guided Tour for new user accounts (this is still available under the Help menu):</strong><br />\r\n                    ");
+        }
+
+        /// <summary>
+        /// Shared factory for the horizontal radio lists; callers set the field reference and add
+        /// items themselves, so an ID passed here must match the field it is stored in.
+        /// </summary>
+        private RadioButtonList BuildRadioButtonList(string name)
+        {
+            RadioButtonList rblItems = new RadioButtonList();
+            rblItems.ApplyStyleSheetSkin(this);
+            rblItems.ID = name;
+            rblItems.RepeatDirection = RepeatDirection.Horizontal;
+            return rblItems;
+        }
+
+        private RadioButtonList BuildDisableGuidedTour()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("DisableGuidedTour");
+            DisableGuidedTour = rblItems;
+            // Item values are the strings "True" and "False" so a stored boolean setting can be
+            // selected by its string form.
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildHideEmailsInPermalinksLabel()
+        {
+            return new LiteralControl(" \r\n\r\n                    <br /><br />\r\n                                          \r\n                    <strong>On the Permalink screens, allow the following types of user roles to see the list of email address stored in Passwordstate:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildHideEmailsInPermalinks()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("HideEmailsInPermalinks");
+            HideEmailsInPermalinks = rblItems;
+            // The setting is stored as "hide e-mails", so the values are inverted relative to the
+            // labels: "All Users" means not hidden ("False") and "Just Security Administrators"
+            // means hidden ("True").
+            rblItems.Items.Add(new ListItem("All Users", "False"));
+            rblItems.Items.Add(new ListItem("Just Security Administrators", "True"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildMiscellaneousPageEnd()
+        {
+            return new LiteralControl(" \r\n\r\n                </div>\r\n                ");
+        }
+
+        /// <summary>
+        /// Order of Controls.Add is the render order: each label literal must be added directly
+        /// before its input, and the closing literal must be last because it closes the div the tab
+        /// opened.
+        /// </summary>
+        private RadPageView BuildMiscellaneousPage()
+        {
+            RadPageView pageView = new RadPageView();
+            MiscellaneousPage = pageView;
+            pageView.ApplyStyleSheetSkin(this);
+            pageView.ID = "MiscellaneousPage";
+
+            pageView.Controls.Add(BuildLocaleComboBoxLabel());
+            pageView.Controls.Add(BuildLocaleComboBox());
+            pageView.Controls.Add(BuildInactivityTimeoutLabel());
+            pageView.Controls.Add(BuildInactivityTimeout());
+            pageView.Controls.Add(BuildSiteURLLabel());
+            pageView.Controls.Add(BuildSiteURL());
+            pageView.Controls.Add(BuildForceSSLLabel());
+            pageView.Controls.Add(BuildForceSSL());
+            pageView.Controls.Add(BuildShowRecentActivityGridToLabel());
+            pageView.Controls.Add(BuildShowRecentActivityGridTo());
+            pageView.Controls.Add(BuildNodeAnimationCountLabel());
+            pageView.Controls.Add(BuildNodeAnimationCount());
+            pageView.Controls.Add(BuildPasswordGenComplianceRetriesLabel());
+            pageView.Controls.Add(BuildPasswordGenComplianceRetries());
+            pageView.Controls.Add(BuildMaxReportSizeLabel());
+            pageView.Controls.Add(BuildMaxReportSize());
+            pageView.Controls.Add(BuildImage1Label());
+            pageView.Controls.Add(BuildImage1());
+            pageView.Controls.Add(BuildUseRegExMatchingBadPasswordsLabel());
+            pageView.Controls.Add(BuildUseRegExMatchingBadPasswords());
+            pageView.Controls.Add(BuildSortNavTreeLabel());
+            pageView.Controls.Add(BuildSortNavTree());
+            pageView.Controls.Add(BuildShowIconForURLFieldsLabel());
+            pageView.Controls.Add(BuildShowIconForURLFields());
+            pageView.Controls.Add(BuildAllowDocumentsLabel());
+            pageView.Controls.Add(BuildAllowDocuments());
+            pageView.Controls.Add(BuildHidePrivAccountPasswordsLabel());
+            pageView.Controls.Add(BuildHidePrivAccountPasswords());
+            pageView.Controls.Add(BuildRestrictPrivAccountPermsLabel());
+            pageView.Controls.Add(BuildRestrictPrivAccountPerms());
+            pageView.Controls.Add(BuildPurgeDiscoveryHistoryLabel());
+            pageView.Controls.Add(BuildPurgeDiscoveryHistory());
+            // The document size combo, allowed types and the remaining options are appended after
+            // the earlier settings; inserting a control elsewhere shifts where it appears inside
+            // the tab.
+            pageView.Controls.Add(BuildMaxDocumentSizeLabel());
+            pageView.Controls.Add(BuildComboBox());
+            pageView.Controls.Add(BuildAllowedDocumentTypesLabel());
+            pageView.Controls.Add(BuildTextBox());
+            pageView.Controls.Add(BuildDisableGuidedTourLabel());
+            pageView.Controls.Add(BuildDisableGuidedTour());
+            pageView.Controls.Add(BuildHideEmailsInPermalinksLabel());
+            pageView.Controls.Add(BuildHideEmailsInPermalinks());
+            // Closes the div opened at the start of this tab; removing it leaves the following
+            // tab's markup nested inside this one.
+            pageView.Controls.Add(BuildMiscellaneousPageEnd());
+
+            return pageView;
+        }
+
+        private LiteralControl BuildMobileAccessTabStart()
+        {
+            return new LiteralControl("\r\n                <!-- End of Miscellaneous Tab -->\r\n                \r\n                <!-- Beginning of Mobile Access Options Tab -->\r\n                ");
+        }
+
+        private LiteralControl BuildMobileAccessEnabledLabel()
+        {
+            return new LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    Please specify appropriate settings for Mobile Access to Passwordstate.\r\n                    <br /><br /><br />\r\n                                       \r\n                    <strong>Allow Mobile clients to access Passwordstate:</strong>&nbsp;(Permissions needs to be set at the Password List level if this option is enabled)\r\n                    ");
+        }
+
+        private RadioButtonList BuildMobileAccessEnabled()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("MobileAccessEnabled");
+            MobileAccessEnabled = rblItems;
+            // Clicking either option calls the page script mobileAccessClicked(), which must exist
+            // in the page for this list to work without a script error.
+            rblItems.Attributes["onclick"] = "mobileAccessClicked();";
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildMobileAccessPermissionsDefaultLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>When adding new permissions to Password Lists, enabled Mobile Access by default:</strong>&nbsp;(Permissions can also be changed in bulk on the page Administration -> Passwordstate Administration -> Password Lists)<br />\r\n                        ");
+        }
+
+        private RadioButtonList BuildMobileAccessPermissionsDefault()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("MobileAccessPermissionsDefault");
+            MobileAccessPermissionsDefault = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildMobileAuthenticationLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Use the following authentication method for the Mobile Client:</strong><br />\r\n                    ");
+        }
+
+        /// <summary>
+        /// Adds one skinned item to a combo box; text is what the user sees and value is the code
+        /// stored for the setting.
+        /// </summary>
+        private void AddComboBoxItem(RadComboBoxItemCollection items, string text, string value)
+        {
+            RadComboBoxItem item = new RadComboBoxItem();
+            item.ApplyStyleSheetSkin(this);
+            item.Text = text;
+            item.Value = value;
+            items.Add(item);
+        }
+
+        /// <summary>
+        /// The values are codes, not positions: "Forms Account Authentication" is "19" and "YubiKey
+        /// Authentication" is "21" although they sit between lower codes, so reordering items is
+        /// safe but changing a value alters which method a saved setting selects.
+        /// </summary>
+        private void AddMobileAuthenticationItems(RadComboBoxItemCollection items)
+        {
+            AddComboBoxItem(items, "Mobile Pin Number", "0");
+            AddComboBoxItem(items, "Active Directory Authentication", "1");
+            AddComboBoxItem(items, "Forms Account Authentication", "19");
+            AddComboBoxItem(items, "Email Temporary Pin Code", "2");
+            AddComboBoxItem(items, "AuthAnvil Authentication", "3");
+            AddComboBoxItem(items, "Google Authenticator", "4");
+            AddComboBoxItem(items, "Duo Authentication", "5");
+            AddComboBoxItem(items, "SafeNet Authentication", "6");
+            AddComboBoxItem(items, "One-Time Password", "7");
+            AddComboBoxItem(items, "RADIUS Authentication", "8");
+            AddComboBoxItem(items, "SecurID Authentication", "9");
+            AddComboBoxItem(items, "YubiKey Authentication", "21");
+        }
+    }
