@@ -3,19 +3,13 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
-using MDM.PasswordsService;
-using MDM.BackgroundTasksService;
-using MDM.AuditingService;
 using System.Security.Cryptography.X509Certificates;
-using MDM.CertificateManagementService;
 using Telerik.Web.UI;
 using System.IO;
 using System.Web.Security;
 using System.DirectoryServices;
 using System.DirectoryServices.AccountManagement;
 using System.Net.Mail;
-using DuoUniversal;
-using MDM.EnumsAndStructs;
 
     public partial class admin_systemsettings_default : System.Web.UI.Page
     {
@@ -30,6 +24,24 @@ using MDM.EnumsAndStructs;
         protected RadPageView MiscellaneousPage;
         protected RadioButtonList MobileAccessEnabled;
         protected RadioButtonList MobileAccessPermissionsDefault;
+        protected RadComboBox LocaleComboBox;
+        protected TextBox InactivityTimeout;
+        protected TextBox SiteURL;
+        protected RadioButtonList ForceSSL;
+        protected RadioButtonList ShowRecentActivityGridTo;
+        protected TextBox NodeAnimationCount;
+        protected TextBox PasswordGenComplianceRetries;
+        protected TextBox MaxReportSize;
+        protected System.Web.UI.WebControls.Image Image1;
+        protected RadioButtonList UseRegExMatchingBadPasswords;
+        protected RadioButtonList SortNavTree;
+        protected RadioButtonList ShowIconForURLFields;
+        protected RadioButtonList AllowDocuments;
+        protected RadioButtonList HidePrivAccountPasswords;
+        protected RadioButtonList RestrictPrivAccountPerms;
+        protected RadioButtonList PurgeDiscoveryHistory;
+        protected RadPageView MobileAccessOptionsPage;
+        protected RadComboBox MobileAuthentication;
 
         /// <summary>
         /// Builds the maximum document size drop-down and publishes it through the MaxDocumentSize
@@ -130,7 +142,7 @@ using MDM.EnumsAndStructs;
         /// before its input, and the closing literal must be last because it closes the div the tab
         /// opened.
         /// </summary>
-        private RadPageView BuildMiscellaneousPage()
+        protected RadPageView BuildMiscellaneousPage()
         {
             RadPageView pageView = new RadPageView();
             MiscellaneousPage = pageView;
@@ -260,5 +272,311 @@ using MDM.EnumsAndStructs;
             AddComboBoxItem(items, "RADIUS Authentication", "8");
             AddComboBoxItem(items, "SecurID Authentication", "9");
             AddComboBoxItem(items, "YubiKey Authentication", "21");
+        }
+
+        private LiteralControl BuildLocaleComboBoxLabel()
+        {
+            return new LiteralControl("\r\n                <div style=\"padding: 10px;\">\r\n                    <br />\r\n\r\n                    <strong>Default locale used to format dates and numbers:</strong><br />\r\n                    ");
+        }
+
+        private RadComboBox BuildLocaleComboBox()
+        {
+            RadComboBox rcbLocale = new RadComboBox();
+            LocaleComboBox = rcbLocale;
+            rcbLocale.ApplyStyleSheetSkin(this);
+            rcbLocale.ID = "LocaleComboBox";
+            rcbLocale.Width = 225;
+            rcbLocale.Skin = "Metro";
+            rcbLocale.Attributes["style"] = "padding-top: 10px;";
+            AddLocaleComboBoxItems(rcbLocale.Items);
+            return rcbLocale;
+        }
+
+        private void AddLocaleComboBoxItems(RadComboBoxItemCollection items)
+        {
+            AddComboBoxItem(items, "English (United States)", "en-US");
+            AddComboBoxItem(items, "English (United Kingdom)", "en-GB");
+            AddComboBoxItem(items, "English (Australia)", "en-AU");
+            AddComboBoxItem(items, "German (Germany)", "de-DE");
+            AddComboBoxItem(items, "French (France)", "fr-FR");
+            AddComboBoxItem(items, "Spanish (Spain)", "es-ES");
+        }
+
+        private LiteralControl BuildInactivityTimeoutLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Log users out after this many minutes of inactivity:</strong><br />\r\n                    ");
+        }
+
+        private TextBox BuildInactivityTimeout()
+        {
+            TextBox txt = new TextBox();
+            InactivityTimeout = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "InactivityTimeout";
+            txt.MaxLength = 4;
+            txt.Width = 50;
+            return txt;
+        }
+
+        private LiteralControl BuildSiteURLLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Base URL of this web site (used in e-mail links):</strong><br />\r\n                    ");
+        }
+
+        private TextBox BuildSiteURL()
+        {
+            TextBox txt = new TextBox();
+            SiteURL = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "SiteURL";
+            txt.MaxLength = 200;
+            txt.Width = 400;
+            return txt;
+        }
+
+        private LiteralControl BuildForceSSLLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Force all connections to use SSL (https):</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildForceSSL()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("ForceSSL");
+            ForceSSL = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildShowRecentActivityGridToLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Show the Recent Activity grid on the home page to:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildShowRecentActivityGridTo()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("ShowRecentActivityGridTo");
+            ShowRecentActivityGridTo = rblItems;
+            rblItems.Items.Add(new ListItem("All Users", "AllUsers"));
+            rblItems.Items.Add(new ListItem("Just Security Administrators", "SecurityAdministrators"));
+            rblItems.Items.Add(new ListItem("Nobody", "Nobody"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildNodeAnimationCountLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Stop animating the navigation tree when a node has more than this many child nodes:</strong><br />\r\n                    ");
+        }
+
+        private TextBox BuildNodeAnimationCount()
+        {
+            TextBox txt = new TextBox();
+            NodeAnimationCount = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "NodeAnimationCount";
+            txt.MaxLength = 4;
+            txt.Width = 50;
+            return txt;
+        }
+
+        private LiteralControl BuildPasswordGenComplianceRetriesLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Number of attempts the Password Generator makes to meet the password policy:</strong><br />\r\n                    ");
+        }
+
+        private TextBox BuildPasswordGenComplianceRetries()
+        {
+            TextBox txt = new TextBox();
+            PasswordGenComplianceRetries = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "PasswordGenComplianceRetries";
+            txt.MaxLength = 4;
+            txt.Width = 50;
+            return txt;
+        }
+
+        private LiteralControl BuildMaxReportSizeLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Maximum number of records returned in a report:</strong><br />\r\n                    ");
+        }
+
+        private TextBox BuildMaxReportSize()
+        {
+            TextBox txt = new TextBox();
+            MaxReportSize = txt;
+            txt.ApplyStyleSheetSkin(this);
+            txt.ID = "MaxReportSize";
+            txt.MaxLength = 5;
+            txt.Width = 60;
+            return txt;
+        }
+
+        private LiteralControl BuildImage1Label()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Bad Passwords:</strong>&nbsp;");
+        }
+
+        private System.Web.UI.WebControls.Image BuildImage1()
+        {
+            System.Web.UI.WebControls.Image img = new System.Web.UI.WebControls.Image();
+            Image1 = img;
+            img.ApplyStyleSheetSkin(this);
+            img.ID = "Image1";
+            img.ImageUrl = "~/images/icons/info.png";
+            img.AlternateText = "Bad Passwords";
+            img.ToolTip = "Passwords are checked against the Bad Passwords list when they are added or changed";
+            return img;
+        }
+
+        private LiteralControl BuildUseRegExMatchingBadPasswordsLabel()
+        {
+            return new LiteralControl("<br />\r\n\r\n                    <strong>Use regular expression matching when checking passwords against the Bad Passwords list:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildUseRegExMatchingBadPasswords()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("UseRegExMatchingBadPasswords");
+            UseRegExMatchingBadPasswords = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildSortNavTreeLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Sort the navigation tree alphabetically:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildSortNavTree()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("SortNavTree");
+            SortNavTree = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildShowIconForURLFieldsLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Show an icon next to URL fields to open the web site:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildShowIconForURLFields()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("ShowIconForURLFields");
+            ShowIconForURLFields = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildAllowDocumentsLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Allow documents to be uploaded and attached to records:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildAllowDocuments()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("AllowDocuments");
+            AllowDocuments = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildHidePrivAccountPasswordsLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Hide the passwords of privileged accounts from users:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildHidePrivAccountPasswords()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("HidePrivAccountPasswords");
+            HidePrivAccountPasswords = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildRestrictPrivAccountPermsLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Restrict the management of privileged account permissions to Security Administrators:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildRestrictPrivAccountPerms()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("RestrictPrivAccountPerms");
+            RestrictPrivAccountPerms = rblItems;
+            rblItems.Items.Add(new ListItem("Yes", "True"));
+            rblItems.Items.Add(new ListItem("No", "False"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildPurgeDiscoveryHistoryLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Purge the history of discovery jobs older than:</strong><br />\r\n                    ");
+        }
+
+        private RadioButtonList BuildPurgeDiscoveryHistory()
+        {
+            RadioButtonList rblItems = BuildRadioButtonList("PurgeDiscoveryHistory");
+            PurgeDiscoveryHistory = rblItems;
+            rblItems.Items.Add(new ListItem("Never", "0"));
+            rblItems.Items.Add(new ListItem("30 Days", "30"));
+            rblItems.Items.Add(new ListItem("90 Days", "90"));
+            rblItems.Items.Add(new ListItem("180 Days", "180"));
+            rblItems.Items.Add(new ListItem("365 Days", "365"));
+            return rblItems;
+        }
+
+        private LiteralControl BuildMaxDocumentSizeLabel()
+        {
+            return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Maximum size of an uploaded document:</strong><br />\r\n                    ");
+        }
+
+        private void AddMaxDocumentSizeItems(RadComboBoxItemCollection items)
+        {
+            AddComboBoxItem(items, "1 MB", "1");
+            AddComboBoxItem(items, "2 MB", "2");
+            AddComboBoxItem(items, "5 MB", "5");
+            AddComboBoxItem(items, "10 MB", "10");
+            AddComboBoxItem(items, "20 MB", "20");
+            AddComboBoxItem(items, "50 MB", "50");
+            AddComboBoxItem(items, "100 MB", "100");
+        }
+
+        private RadComboBox BuildMobileAuthentication()
+        {
+            RadComboBox rcbAuth = new RadComboBox();
+            MobileAuthentication = rcbAuth;
+            rcbAuth.ApplyStyleSheetSkin(this);
+            rcbAuth.ID = "MobileAuthentication";
+            rcbAuth.Width = 300;
+            rcbAuth.Skin = "Metro";
+            rcbAuth.Attributes["style"] = "padding-top: 10px;";
+            AddMobileAuthenticationItems(rcbAuth.Items);
+            return rcbAuth;
+        }
+
+        private LiteralControl BuildMobileAccessOptionsPageEnd()
+        {
+            return new LiteralControl(" \r\n\r\n                </div>\r\n                <!-- End of Mobile Access Options Tab -->\r\n                ");
+        }
+
+        protected RadPageView BuildMobileAccessOptionsPage()
+        {
+            RadPageView pageView = new RadPageView();
+            MobileAccessOptionsPage = pageView;
+            pageView.ApplyStyleSheetSkin(this);
+            pageView.ID = "MobileAccessOptionsPage";
+            pageView.Controls.Add(BuildMobileAccessTabStart());
+            pageView.Controls.Add(BuildMobileAccessEnabledLabel());
+            pageView.Controls.Add(BuildMobileAccessEnabled());
+            pageView.Controls.Add(BuildMobileAccessPermissionsDefaultLabel());
+            pageView.Controls.Add(BuildMobileAccessPermissionsDefault());
+            pageView.Controls.Add(BuildMobileAuthenticationLabel());
+            pageView.Controls.Add(BuildMobileAuthentication());
+            pageView.Controls.Add(BuildMobileAccessOptionsPageEnd());
+            return pageView;
         }
     }

@@ -11,13 +11,13 @@ namespace ASP {
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1060(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem @__ctrl;
+            System.Web.UI.WebControls.ListItem @__item;
             // Items are added in call order, which fixes the order and index of the
             // CheckManagedSettings buttons.
-            @__ctrl = this.__BuildControl__control1061();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1062();
-            __ctrl.Add(@__ctrl);
+            @__item = this.__BuildControl__control1061();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1062();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -141,11 +141,11 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1065(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = this.__BuildControl__control1066();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1067();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.WebControls.ListItem @__item;
+            @__item = this.__BuildControl__control1066();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1067();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -339,19 +339,19 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1070(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = this.__BuildControl__control1071();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1072();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1073();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1074();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1075();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1076();
-            __ctrl.Add(@__ctrl);
+            Telerik.Web.UI.RadComboBoxItem @__item;
+            @__item = this.__BuildControl__control1071();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1072();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1073();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1074();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1075();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1076();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -410,7 +410,7 @@ namespace ASP {
             // the text to digits.
             @__ctrl.MaxLength = 100;
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("150px", global::System.Globalization.CultureInfo.InvariantCulture);
-            @__ctrl.SetAttribute("style", "margin-top: 7px;");
+            @__ctrl.Attributes.Add("style", "margin-top: 7px;");
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -447,7 +447,7 @@ namespace ASP {
             // enforces MaxLength and no numeric check is applied here.
             @__ctrl.MaxLength = 100;
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("150px", global::System.Globalization.CultureInfo.InvariantCulture);
-            @__ctrl.SetAttribute("style", "margin-top: 7px;");
+            @__ctrl.Attributes.Add("style", "margin-top: 7px;");
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -504,13 +504,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1080(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = this.__BuildControl__control1081();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1082();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1083();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.WebControls.ListItem @__item;
+            @__item = this.__BuildControl__control1081();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1082();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1083();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -608,11 +608,11 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1086(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = this.__BuildControl__control1087();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1088();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.WebControls.ListItem @__item;
+            @__item = this.__BuildControl__control1087();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1088();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -674,11 +674,11 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control1090(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = this.__BuildControl__control1091();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control1092();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.WebControls.ListItem @__item;
+            @__item = this.__BuildControl__control1091();
+            __ctrl.Add(@__item);
+            @__item = this.__BuildControl__control1092();
+            __ctrl.Add(@__item);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

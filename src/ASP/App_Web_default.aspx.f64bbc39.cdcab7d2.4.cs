@@ -17,7 +17,6 @@ namespace ASP {
     using Telerik.Web.UI;
 
     
-    [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -9,7 +9,6 @@ using Telerik.Web.UI;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default
     {
         [System.Diagnostics.DebuggerNonUserCode()]

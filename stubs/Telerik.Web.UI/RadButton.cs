@@ -1,0 +1,99 @@
+// Stand-in for the Telerik.Web.UI controls, written for this page from its callers.
+// It is not the vendor's code: the controls below render plain HTML and read their posted
+// values back through the ordinary ASP.NET interfaces.
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>
+    /// &lt;input type="submit" name=UniqueID id=ClientID value=Text&gt;. Clicking it posts the
+    /// form with its name, and the page then raises Click (after Page.Validate when
+    /// CausesValidation). With AutoPostBack = false it is a type="button" that only runs
+    /// OnClientClicked.
+    /// </summary>
+    public class RadButton : WebControl, IPostBackEventHandler
+    {
+        private static readonly object ClickKey = new object();
+        private string text = string.Empty;
+        private string skin = string.Empty;
+        private string onClientClicked = string.Empty;
+        private string validationScript;
+
+        public RadButton()
+        {
+            AutoPostBack = true;
+            CausesValidation = true;
+            ValidationGroup = string.Empty;
+        }
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value ?? string.Empty; }
+        }
+
+        public string Skin
+        {
+            get { return skin; }
+            set { skin = value ?? string.Empty; }
+        }
+
+        public bool AutoPostBack { get; set; }
+
+        public bool CausesValidation { get; set; }
+
+        public string ValidationGroup { get; set; }
+
+        /// <summary>Client function (name or script) run from onclick before the form is posted.</summary>
+        public string OnClientClicked
+        {
+            get { return onClientClicked; }
+            set { onClientClicked = value ?? string.Empty; }
+        }
+
+        public event EventHandler Click
+        {
+            add { Events.AddHandler(ClickKey, value); }
+            remove { Events.RemoveHandler(ClickKey, value); }
+        }
+
+        protected virtual void OnClick(EventArgs e)
+        {
+            EventHandler handler = (EventHandler)Events[ClickKey];
+            if (handler != null) handler(this, e);
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            validationScript = null;
+            if (AutoPostBack && CausesValidation && Page != null && Page.GetValidators(ValidationGroup).Count > 0)
+            {
+                // Runs the client validators and lets the submit go on only when they pass.
+                PostBackOptions options = new PostBackOptions(this, string.Empty);
+                options.ClientSubmit = false;
+                options.PerformValidation = true;
+                options.ValidationGroup = ValidationGroup;
+                validationScript = Page.ClientScript.GetPostBackEventReference(options, false);
+            }
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            string onclick = Markup.ClientCall(onClientClicked);
+            if (validationScript != null) onclick = (onclick ?? string.Empty) + validationScript;
+            Markup.BeginTag(writer, this, "input", true, null,
+                "type", AutoPostBack ? "submit" : "button",
+                "value", text,
+                "onclick", onclick);
+        }
+
+        void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
+        {
+            if (CausesValidation && Page != null) Page.Validate(ValidationGroup);
+            OnClick(EventArgs.Empty);
+        }
+    }
+}
