@@ -131,23 +131,14 @@ namespace Telerik.Web.UI
     /// <summary>A tab of a RadTabStrip: its caption and the ID of the page view it shows.</summary>
     public class RadTab
     {
-        private string text = string.Empty;
         private string pageViewID = string.Empty;
-
-        public RadTab()
-        {
-        }
 
         public RadTab(string text)
         {
-            Text = text;
+            Text = text ?? string.Empty;
         }
 
-        public string Text
-        {
-            get { return text; }
-            set { text = value ?? string.Empty; }
-        }
+        internal string Text { get; }
 
         public string PageViewID
         {

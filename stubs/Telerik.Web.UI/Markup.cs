@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Hosting;
 using System.Web.UI;
@@ -72,16 +71,6 @@ namespace Telerik.Web.UI
                 Attr(sb, key, c.Attributes[key]);
             }
             writer.Write(sb.Append('>').ToString());
-        }
-
-        /// <summary>
-        /// A client handler given as a bare function name is called with (element, event); any
-        /// other text is used as script as it stands.
-        /// </summary>
-        internal static string ClientCall(string handler)
-        {
-            if (string.IsNullOrEmpty(handler)) return null;
-            return Regex.IsMatch(handler, @"^[A-Za-z_$][\w$.]*$") ? handler + "(this, event);" : handler;
         }
 
         /// <summary>Maps a site path ("/x", "~/x") to disk; null when it cannot be mapped.</summary>

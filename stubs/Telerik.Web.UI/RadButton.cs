@@ -10,22 +10,19 @@ namespace Telerik.Web.UI
     /// <summary>
     /// &lt;input type="submit" name=UniqueID id=ClientID value=Text&gt;. Clicking it posts the
     /// form with its name, and the page then raises Click (after Page.Validate when
-    /// CausesValidation). With AutoPostBack = false it is a type="button" that only runs
-    /// OnClientClicked.
+    /// CausesValidation). With AutoPostBack = false it is a type="button" that does not post.
     /// </summary>
     public class RadButton : WebControl, IPostBackEventHandler
     {
         private static readonly object ClickKey = new object();
         private string text = string.Empty;
         private string skin = string.Empty;
-        private string onClientClicked = string.Empty;
         private string validationScript;
 
         public RadButton()
         {
             AutoPostBack = true;
             CausesValidation = true;
-            ValidationGroup = string.Empty;
         }
 
         public string Text
@@ -34,6 +31,7 @@ namespace Telerik.Web.UI
             set { text = value ?? string.Empty; }
         }
 
+        /// <summary>Skin name; kept for the callers, it does not change the plain HTML.</summary>
         public string Skin
         {
             get { return skin; }
@@ -44,56 +42,39 @@ namespace Telerik.Web.UI
 
         public bool CausesValidation { get; set; }
 
-        public string ValidationGroup { get; set; }
-
-        /// <summary>Client function (name or script) run from onclick before the form is posted.</summary>
-        public string OnClientClicked
-        {
-            get { return onClientClicked; }
-            set { onClientClicked = value ?? string.Empty; }
-        }
-
         public event EventHandler Click
         {
             add { Events.AddHandler(ClickKey, value); }
             remove { Events.RemoveHandler(ClickKey, value); }
         }
 
-        protected virtual void OnClick(EventArgs e)
-        {
-            EventHandler handler = (EventHandler)Events[ClickKey];
-            if (handler != null) handler(this, e);
-        }
-
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
             validationScript = null;
-            if (AutoPostBack && CausesValidation && Page != null && Page.GetValidators(ValidationGroup).Count > 0)
+            if (AutoPostBack && CausesValidation && Page != null && Page.GetValidators(string.Empty).Count > 0)
             {
                 // Runs the client validators and lets the submit go on only when they pass.
                 PostBackOptions options = new PostBackOptions(this, string.Empty);
                 options.ClientSubmit = false;
                 options.PerformValidation = true;
-                options.ValidationGroup = ValidationGroup;
                 validationScript = Page.ClientScript.GetPostBackEventReference(options, false);
             }
         }
 
         protected override void Render(HtmlTextWriter writer)
         {
-            string onclick = Markup.ClientCall(onClientClicked);
-            if (validationScript != null) onclick = (onclick ?? string.Empty) + validationScript;
             Markup.BeginTag(writer, this, "input", true, null,
                 "type", AutoPostBack ? "submit" : "button",
                 "value", text,
-                "onclick", onclick);
+                "onclick", validationScript);
         }
 
         void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
         {
-            if (CausesValidation && Page != null) Page.Validate(ValidationGroup);
-            OnClick(EventArgs.Empty);
+            if (CausesValidation && Page != null) Page.Validate(string.Empty);
+            EventHandler handler = (EventHandler)Events[ClickKey];
+            if (handler != null) handler(this, EventArgs.Empty);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Telerik.Web.UI
         private string skin = string.Empty;
 
         /// <summary>Skin name; kept for the callers, it does not change the plain HTML.</summary>
-        public virtual string Skin
+        public string Skin
         {
             get { return skin; }
             set { skin = value ?? string.Empty; }
@@ -31,8 +31,8 @@ namespace Telerik.Web.UI
 
     /// <summary>
     /// A drop-down rendered as &lt;select name=UniqueID id=ClientID&gt;. The selection is the
-    /// Selected flag of its items: it is set by the item builders, by SelectedValue/SelectedIndex,
-    /// and by the posted form value, never by view state.
+    /// Selected flag of its items: it is set by SelectedValue and by the posted form value,
+    /// never by view state.
     /// </summary>
     public class RadComboBox : RadDataBoundControl, IPostBackDataHandler
     {
@@ -42,8 +42,6 @@ namespace Telerik.Web.UI
         public RadComboBox()
         {
             CausesValidation = true;
-            ValidationGroup = string.Empty;
-            EmptyMessage = string.Empty;
         }
 
         public RadComboBoxItemCollection Items
@@ -57,19 +55,11 @@ namespace Telerik.Web.UI
         /// <summary>Whether that automatic postback runs the page's client validators first.</summary>
         public bool CausesValidation { get; set; }
 
-        public string ValidationGroup { get; set; }
-
         /// <summary>Rendered as a style max-height on the select.</summary>
         public Unit MaxHeight { get; set; }
 
-        /// <summary>Kept for the callers; a native select sizes its own list.</summary>
-        public Unit DropDownWidth { get; set; }
-
-        /// <summary>When set and no item is selected, shown as a leading option with value "".</summary>
-        public string EmptyMessage { get; set; }
-
         /// <summary>The first item whose Selected flag is set, or null.</summary>
-        public RadComboBoxItem SelectedItem
+        private RadComboBoxItem SelectedItem
         {
             get
             {
@@ -79,17 +69,6 @@ namespace Telerik.Web.UI
                 }
                 return null;
             }
-        }
-
-        /// <summary>Index of SelectedItem, -1 when none; an index out of range selects none.</summary>
-        public int SelectedIndex
-        {
-            get
-            {
-                RadComboBoxItem item = SelectedItem;
-                return item == null ? -1 : items.IndexOf(item);
-            }
-            set { Select(value >= 0 && value < items.Count ? items[value] : null); }
         }
 
         /// <summary>
@@ -103,23 +82,19 @@ namespace Telerik.Web.UI
                 RadComboBoxItem item = SelectedItem;
                 return item == null ? string.Empty : item.Value;
             }
-            set { Select(items.FindItemByValue(value)); }
-        }
-
-        /// <summary>Text of SelectedItem, "" when none; setting it selects by text.</summary>
-        public string Text
-        {
-            get
+            set
             {
-                RadComboBoxItem item = SelectedItem;
-                return item == null ? string.Empty : item.Text;
+                RadComboBoxItem match = null;
+                foreach (RadComboBoxItem item in items)
+                {
+                    if (item != null && string.Equals(item.Value, value, StringComparison.Ordinal))
+                    {
+                        match = item;
+                        break;
+                    }
+                }
+                Select(match);
             }
-            set { Select(items.FindItemByText(value)); }
-        }
-
-        public void ClearSelection()
-        {
-            Select(null);
         }
 
         private void Select(RadComboBoxItem selected)
@@ -138,10 +113,9 @@ namespace Telerik.Web.UI
             {
                 // Asking for the reference here registers __doPostBack before the form renders.
                 PostBackOptions options = new PostBackOptions(this, string.Empty);
-                if (CausesValidation && Page.GetValidators(ValidationGroup).Count > 0)
+                if (CausesValidation && Page.GetValidators(string.Empty).Count > 0)
                 {
                     options.PerformValidation = true;
-                    options.ValidationGroup = ValidationGroup;
                 }
                 postBackScript = Page.ClientScript.GetPostBackEventReference(options, false);
             }
@@ -160,10 +134,6 @@ namespace Telerik.Web.UI
 
             RadComboBoxItem selected = SelectedItem;
             StringBuilder sb = new StringBuilder();
-            if (selected == null && !string.IsNullOrEmpty(EmptyMessage))
-            {
-                sb.Append("<option value=\"\" selected=\"selected\">").Append(Markup.Encode(EmptyMessage)).Append("</option>");
-            }
             foreach (RadComboBoxItem item in items)
             {
                 if (item == null || !item.Visible) continue;
@@ -228,28 +198,11 @@ namespace Telerik.Web.UI
             set { imageUrl = value ?? string.Empty; }
         }
 
-        public bool Selected { get; set; }
+        internal bool Selected { get; set; }
     }
 
     /// <summary>The items of a RadComboBox, in the order they were added.</summary>
     public class RadComboBoxItemCollection : Collection<RadComboBoxItem>
     {
-        public RadComboBoxItem FindItemByValue(string value)
-        {
-            foreach (RadComboBoxItem item in this)
-            {
-                if (item != null && string.Equals(item.Value, value, StringComparison.Ordinal)) return item;
-            }
-            return null;
-        }
-
-        public RadComboBoxItem FindItemByText(string text)
-        {
-            foreach (RadComboBoxItem item in this)
-            {
-                if (item != null && string.Equals(item.Text, text, StringComparison.Ordinal)) return item;
-            }
-            return null;
-        }
     }
 }

@@ -10,8 +10,8 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// An HTML editor reduced to a &lt;textarea name=UniqueID id=ClientID&gt;: Content is written
-    /// HTML-encoded and read back from the posted form. The editor settings are kept for the
+    /// An HTML editor reduced to a &lt;textarea name=UniqueID id=ClientID&gt;: the posted text is
+    /// read back and written out again HTML-encoded. The editor settings are kept for the
     /// callers and do not change the textarea.
     /// </summary>
     public class RadEditor : WebControl, IPostBackDataHandler
@@ -20,22 +20,6 @@ namespace Telerik.Web.UI
         private string content = string.Empty;
         private string skin = string.Empty;
         private string toolsFile = string.Empty;
-
-        public RadEditor()
-        {
-            EditModes = EditModes.All;
-            NewLineMode = EditorNewLineModes.P;
-            ToolbarMode = EditorToolbarMode.Default;
-            StripFormattingOnPaste = EditorStripFormattingOptions.None;
-            ContentFilters = EditorFilters.None;
-        }
-
-        /// <summary>The HTML being edited.</summary>
-        public string Content
-        {
-            get { return content; }
-            set { content = value ?? string.Empty; }
-        }
 
         public string Skin
         {
@@ -82,7 +66,7 @@ namespace Telerik.Web.UI
             string posted = postCollection[UniqueID];
             if (posted == null) return false;
             bool changed = !string.Equals(posted, content, StringComparison.Ordinal);
-            Content = posted;
+            content = posted;
             return changed;
         }
 
@@ -95,15 +79,6 @@ namespace Telerik.Web.UI
     public class EditorCssFile
     {
         private string value = string.Empty;
-
-        public EditorCssFile()
-        {
-        }
-
-        public EditorCssFile(string value)
-        {
-            Value = value;
-        }
 
         /// <summary>Path of the style sheet, e.g. "~/App_Themes/EditorContentArea.css".</summary>
         public string Value
@@ -119,43 +94,30 @@ namespace Telerik.Web.UI
 
     public enum EditorToolbarMode
     {
-        Default,
         ShortToolbar,
     }
 
-    /// <summary>The editing views offered; the builder passes 5 (Design | Preview).</summary>
+    /// <summary>The editing views offered; the builder passes a raw bit mask (5).</summary>
     [Flags]
     public enum EditModes
     {
-        Design = 1,
-        Html = 2,
-        Preview = 4,
-        All = Design | Html | Preview,
     }
 
     /// <summary>What Enter inserts.</summary>
     public enum EditorNewLineModes
     {
-        Br,
-        P,
         Div,
     }
 
     [Flags]
     public enum EditorStripFormattingOptions
     {
-        None = 0,
         MSWord = 1,
-        Css = 2,
-        Font = 4,
-        Span = 8,
-        All = MSWord | Css | Font | Span,
     }
 
     /// <summary>Content filter switches; the builder passes a raw bit mask (98947).</summary>
     [Flags]
     public enum EditorFilters
     {
-        None = 0,
     }
 }

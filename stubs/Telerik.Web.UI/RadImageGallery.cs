@@ -91,11 +91,6 @@ namespace Telerik.Web.UI
 
     public class ImageGalleryImageAreaSettings
     {
-        public ImageGalleryImageAreaSettings()
-        {
-            ShowNextPrevImageButtons = true;
-        }
-
         /// <summary>Rendered as the images' max-height.</summary>
         public Unit Height { get; set; }
 
@@ -127,15 +122,11 @@ namespace Telerik.Web.UI
 
     public enum ImageGalleryDisplayAreaMode
     {
-        Image,
         Thumbnails,
     }
 
     public enum RenderMode
     {
-        Auto,
-        Classic,
         Lightweight,
-        Native,
     }
 }
