@@ -584,7 +584,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control561() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;minutes\r\n                    <br /><br />\r\n                    <strong>Send Access Requests To Security Admins:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;minutes\r\n                    </div>\r\n                    <br /><br />\r\n                    <strong>Send Access Requests To Security Admins:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 
@@ -605,35 +605,35 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control575() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Email Server:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mailbox Email Server:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control576() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Port Number:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mailbox Port Number:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control577() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>MB SMTP Address:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mailbox SMTP Address:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control578() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Use Mailboxto Send:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Use Mailbox to Send:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control582() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mail TLS:</strong><br />\r\n                    ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mailbox TLS:</strong><br />\r\n                    ");
             return @__ctrl;
         }
 

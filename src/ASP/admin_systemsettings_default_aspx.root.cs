@@ -4,6 +4,11 @@ namespace ASP {
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default, IRequiresSessionState {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_systemsettings_default_aspx() {
+            this.AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
             this.__BuildControlTree(this);
