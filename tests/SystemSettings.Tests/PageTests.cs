@@ -24,9 +24,10 @@ namespace SystemSettings.Tests
             return browser;
         }
 
-        // Posts the group's values with its button, then opens the page again and reads them back.
+        // Posts the group's values with its button onto no saved record, then opens the page again and reads them back.
         static Browser SaveAndReopen(string button, Dictionary<string, string> values)
         {
+            File.Delete(SettingsFile);
             Browser browser = Administrator();
             browser.PostBack(button, values);
             Assert.Equal(HttpStatusCode.OK, browser.Status);
@@ -118,6 +119,8 @@ namespace SystemSettings.Tests
         [Fact]
         public void MultiTenantInstallHidesThePanelsAndFixesTwoOptions()
         {
+            SaveAndReopen("SaveButton", new Dictionary<string, string> { { "OverDueDaysToLock", "3" } });
+            Administrator().PostBack("btnSaveEmail", new Dictionary<string, string> { { "SendWelcomeEmail", "False" } });
             Browser browser = Administrator(multiTenant: true);
             foreach (string id in new[] { "pnlEmailTemplate", "pnlRichUserIntegration", "pnlLDAP", "pnlSPegasus", "btnRichUserActiveDirectory" })
                 Assert.DoesNotContain("id=\"" + id + "\"", browser.Html);
