@@ -309,13 +309,7 @@ using System.Net.Mail;
 
         private TextBox BuildInactivityTimeout()
         {
-            TextBox txt = new TextBox();
-            InactivityTimeout = txt;
-            txt.ApplyStyleSheetSkin(this);
-            txt.ID = "InactivityTimeout";
-            txt.MaxLength = 4;
-            txt.Width = 50;
-            return txt;
+            return BuildTextBox(ref InactivityTimeout, "InactivityTimeout", 4, 50);
         }
 
         private LiteralControl BuildSiteURLLabel()
@@ -325,13 +319,7 @@ using System.Net.Mail;
 
         private TextBox BuildSiteURL()
         {
-            TextBox txt = new TextBox();
-            SiteURL = txt;
-            txt.ApplyStyleSheetSkin(this);
-            txt.ID = "SiteURL";
-            txt.MaxLength = 200;
-            txt.Width = 400;
-            return txt;
+            return BuildTextBox(ref SiteURL, "SiteURL", 200, 400);
         }
 
         private LiteralControl BuildForceSSLLabel()
@@ -370,13 +358,7 @@ using System.Net.Mail;
 
         private TextBox BuildNodeAnimationCount()
         {
-            TextBox txt = new TextBox();
-            NodeAnimationCount = txt;
-            txt.ApplyStyleSheetSkin(this);
-            txt.ID = "NodeAnimationCount";
-            txt.MaxLength = 4;
-            txt.Width = 50;
-            return txt;
+            return BuildTextBox(ref NodeAnimationCount, "NodeAnimationCount", 4, 50);
         }
 
         private LiteralControl BuildPasswordGenComplianceRetriesLabel()
@@ -386,13 +368,7 @@ using System.Net.Mail;
 
         private TextBox BuildPasswordGenComplianceRetries()
         {
-            TextBox txt = new TextBox();
-            PasswordGenComplianceRetries = txt;
-            txt.ApplyStyleSheetSkin(this);
-            txt.ID = "PasswordGenComplianceRetries";
-            txt.MaxLength = 4;
-            txt.Width = 50;
-            return txt;
+            return BuildTextBox(ref PasswordGenComplianceRetries, "PasswordGenComplianceRetries", 4, 50);
         }
 
         private LiteralControl BuildMaxReportSizeLabel()
@@ -402,13 +378,7 @@ using System.Net.Mail;
 
         private TextBox BuildMaxReportSize()
         {
-            TextBox txt = new TextBox();
-            MaxReportSize = txt;
-            txt.ApplyStyleSheetSkin(this);
-            txt.ID = "MaxReportSize";
-            txt.MaxLength = 5;
-            txt.Width = 60;
-            return txt;
+            return BuildTextBox(ref MaxReportSize, "MaxReportSize", 5, 60);
         }
 
         private LiteralControl BuildImage1Label()
