@@ -82,6 +82,22 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
     }
 
     /// <summary>
+    /// Several validators check one box with one rule: the summary shows that box's message once,
+    /// from the first of them, both in the browser and in the page sent back after a post.
+    /// </summary>
+    protected override void OnPreRender(EventArgs e)
+    {
+        base.OnPreRender(e);
+        HashSet<string> checkedBoxes = new HashSet<string>();
+        foreach (BaseValidator validator in GetValidators(string.Empty))
+        {
+            if (checkedBoxes.Add(validator.GetType().Name + " " + validator.ControlToValidate)) continue;
+            validator.ErrorMessage = string.Empty;
+            validator.IsValid = true;
+        }
+    }
+
+    /// <summary>
     /// Fills every section of the page from the saved settings record. The welcome e-mail and
     /// overdue-lock options are then forced to fixed choices on multi-tenant installs.
     /// </summary>

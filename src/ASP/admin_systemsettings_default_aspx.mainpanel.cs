@@ -142,9 +142,9 @@ namespace ASP {
             this.RegularExpressionValidator1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator1";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -156,8 +156,8 @@ namespace ASP {
             this.RequiredFieldValidator1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator1";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "DatabaseEntity";
+            @__ctrl.ErrorMessage = "Database entity name is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -192,9 +192,9 @@ namespace ASP {
             this.RegularExpressionValidator2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator2";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -206,8 +206,8 @@ namespace ASP {
             this.RequiredFieldValidator2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator2";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -219,9 +219,9 @@ namespace ASP {
             this.RegularExpressionValidator3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator3";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -234,7 +234,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator3";
             @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ErrorMessage = "Name of this installation is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -246,9 +246,9 @@ namespace ASP {
             this.RegularExpressionValidator4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator4";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -260,8 +260,8 @@ namespace ASP {
             this.RequiredFieldValidator4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator4";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHost";
+            @__ctrl.ErrorMessage = "SMTP server is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -273,9 +273,9 @@ namespace ASP {
             this.RegularExpressionValidator5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator5";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -287,8 +287,8 @@ namespace ASP {
             this.RequiredFieldValidator5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator5";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
+            @__ctrl.ErrorMessage = "SMTP port is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -300,9 +300,9 @@ namespace ASP {
             this.RegularExpressionValidator6 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator6";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -314,8 +314,8 @@ namespace ASP {
             this.RequiredFieldValidator6 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator6";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -327,9 +327,9 @@ namespace ASP {
             this.RegularExpressionValidator7 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator7";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -341,8 +341,8 @@ namespace ASP {
             this.RequiredFieldValidator7 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator7";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHost";
+            @__ctrl.ErrorMessage = "SMTP server is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -354,9 +354,9 @@ namespace ASP {
             this.RegularExpressionValidator8 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator8";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -368,8 +368,8 @@ namespace ASP {
             this.RequiredFieldValidator8 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator8";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
+            @__ctrl.ErrorMessage = "SMTP port is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -381,9 +381,9 @@ namespace ASP {
             this.RegularExpressionValidator9 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator9";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -395,8 +395,8 @@ namespace ASP {
             this.RequiredFieldValidator9 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator9";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
+            @__ctrl.ErrorMessage = "Minimum password length is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -408,9 +408,9 @@ namespace ASP {
             this.RegularExpressionValidator10 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator10";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -422,8 +422,8 @@ namespace ASP {
             this.RequiredFieldValidator10 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator10";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -435,9 +435,9 @@ namespace ASP {
             this.RegularExpressionValidator11 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator11";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -450,7 +450,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator11";
             @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ErrorMessage = "Name of this installation is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -462,9 +462,9 @@ namespace ASP {
             this.RegularExpressionValidator12 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator12";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -476,8 +476,8 @@ namespace ASP {
             this.RequiredFieldValidator12 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator12";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "DatabaseEntity";
+            @__ctrl.ErrorMessage = "Database entity name is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -489,9 +489,9 @@ namespace ASP {
             this.RegularExpressionValidator13 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator13";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -503,8 +503,8 @@ namespace ASP {
             this.RequiredFieldValidator13 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator13";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHost";
+            @__ctrl.ErrorMessage = "SMTP server is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -516,9 +516,9 @@ namespace ASP {
             this.RegularExpressionValidator14 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator14";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -530,8 +530,8 @@ namespace ASP {
             this.RequiredFieldValidator14 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator14";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
+            @__ctrl.ErrorMessage = "SMTP port is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -543,9 +543,9 @@ namespace ASP {
             this.RegularExpressionValidator15 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator15";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -557,8 +557,8 @@ namespace ASP {
             this.RequiredFieldValidator15 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator15";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
+            @__ctrl.ErrorMessage = "Minimum password length is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -570,9 +570,9 @@ namespace ASP {
             this.RegularExpressionValidator16 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator16";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -584,8 +584,8 @@ namespace ASP {
             this.RequiredFieldValidator16 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator16";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -597,9 +597,9 @@ namespace ASP {
             this.RegularExpressionValidator17 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator17";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -612,7 +612,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator17";
             @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ErrorMessage = "Name of this installation is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -624,9 +624,9 @@ namespace ASP {
             this.RegularExpressionValidator18 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator18";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -638,8 +638,8 @@ namespace ASP {
             this.RequiredFieldValidator18 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator18";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "DatabaseEntity";
+            @__ctrl.ErrorMessage = "Database entity name is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -651,9 +651,9 @@ namespace ASP {
             this.RegularExpressionValidator19 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator19";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -665,8 +665,8 @@ namespace ASP {
             this.RequiredFieldValidator19 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator19";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -678,9 +678,9 @@ namespace ASP {
             this.RegularExpressionValidator20 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator20";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -692,8 +692,8 @@ namespace ASP {
             this.RequiredFieldValidator20 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator20";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -705,9 +705,9 @@ namespace ASP {
             this.RegularExpressionValidator21 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator21";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -719,8 +719,8 @@ namespace ASP {
             this.RequiredFieldValidator21 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator21";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
+            @__ctrl.ErrorMessage = "Minimum password length is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -732,9 +732,9 @@ namespace ASP {
             this.RegularExpressionValidator22 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator22";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -746,8 +746,8 @@ namespace ASP {
             this.RequiredFieldValidator22 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator22";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -759,9 +759,9 @@ namespace ASP {
             this.RegularExpressionValidator23 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator23";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -774,7 +774,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator23";
             @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ErrorMessage = "Name of this installation is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -786,9 +786,9 @@ namespace ASP {
             this.RegularExpressionValidator24 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator24";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -800,8 +800,8 @@ namespace ASP {
             this.RequiredFieldValidator24 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator24";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "DatabaseEntity";
+            @__ctrl.ErrorMessage = "Database entity name is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -813,9 +813,9 @@ namespace ASP {
             this.RegularExpressionValidator25 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator25";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -827,8 +827,8 @@ namespace ASP {
             this.RequiredFieldValidator25 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator25";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHost";
+            @__ctrl.ErrorMessage = "SMTP server is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -840,9 +840,9 @@ namespace ASP {
             this.RegularExpressionValidator26 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator26";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -854,8 +854,8 @@ namespace ASP {
             this.RequiredFieldValidator26 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator26";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
+            @__ctrl.ErrorMessage = "SMTP port is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -867,9 +867,9 @@ namespace ASP {
             this.RegularExpressionValidator27 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator27";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -881,8 +881,8 @@ namespace ASP {
             this.RequiredFieldValidator27 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator27";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
+            @__ctrl.ErrorMessage = "Minimum password length is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -894,9 +894,9 @@ namespace ASP {
             this.RegularExpressionValidator28 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator28";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -908,8 +908,8 @@ namespace ASP {
             this.RequiredFieldValidator28 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator28";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -921,9 +921,9 @@ namespace ASP {
             this.RegularExpressionValidator29 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator29";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -936,7 +936,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator29";
             @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ErrorMessage = "Name of this installation is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -948,9 +948,9 @@ namespace ASP {
             this.RegularExpressionValidator30 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator30";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -962,8 +962,8 @@ namespace ASP {
             this.RequiredFieldValidator30 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RequiredFieldValidator30";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ErrorMessage = "Setting Name is required";
+            @__ctrl.ControlToValidate = "DatabaseEntity";
+            @__ctrl.ErrorMessage = "Database entity name is required";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -975,9 +975,9 @@ namespace ASP {
             this.RegularExpressionValidator31 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator31";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -989,9 +989,9 @@ namespace ASP {
             this.RegularExpressionValidator32 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator32";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1003,9 +1003,9 @@ namespace ASP {
             this.RegularExpressionValidator33 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator33";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1017,9 +1017,9 @@ namespace ASP {
             this.RegularExpressionValidator34 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator34";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1031,9 +1031,9 @@ namespace ASP {
             this.RegularExpressionValidator35 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator35";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1045,9 +1045,9 @@ namespace ASP {
             this.RegularExpressionValidator36 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator36";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1059,9 +1059,9 @@ namespace ASP {
             this.RegularExpressionValidator37 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator37";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1073,9 +1073,9 @@ namespace ASP {
             this.RegularExpressionValidator38 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator38";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1087,9 +1087,9 @@ namespace ASP {
             this.RegularExpressionValidator39 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator39";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1101,9 +1101,9 @@ namespace ASP {
             this.RegularExpressionValidator40 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator40";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1115,9 +1115,9 @@ namespace ASP {
             this.RegularExpressionValidator41 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator41";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1129,9 +1129,9 @@ namespace ASP {
             this.RegularExpressionValidator42 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator42";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "EmailSendHostPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "SMTP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1143,9 +1143,9 @@ namespace ASP {
             this.RegularExpressionValidator43 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator43";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "TOTPEmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "One-time password e-mail sender address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1157,9 +1157,9 @@ namespace ASP {
             this.RegularExpressionValidator44 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator44";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "MinimumPasswordLength";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Minimum password length must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1171,9 +1171,9 @@ namespace ASP {
             this.RegularExpressionValidator45 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator45";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "NoPasswordRepeat";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Number of previous passwords that cannot be reused must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1185,9 +1185,9 @@ namespace ASP {
             this.RegularExpressionValidator46 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator46";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryPort";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "LDAP port must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1199,9 +1199,9 @@ namespace ASP {
             this.RegularExpressionValidator47 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator47";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1213,9 +1213,9 @@ namespace ASP {
             this.RegularExpressionValidator48 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator48";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1234,9 +1234,9 @@ namespace ASP {
             this.RegularExpressionValidator49 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator49";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "ActiveDirectoryBruteForceAttempts";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Failed logins allowed before an account is locked must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1255,9 +1255,9 @@ namespace ASP {
             this.RegularExpressionValidator50 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator50";
-            @__ctrl.ControlToValidate = "SettingName";
+            @__ctrl.ControlToValidate = "PendingPasswordRequestExpiryHours";
             @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ErrorMessage = "Pending password request expiry hours must be a whole number";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1269,9 +1269,9 @@ namespace ASP {
             this.RegularExpressionValidator51 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator51";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }
@@ -1283,9 +1283,9 @@ namespace ASP {
             this.RegularExpressionValidator52 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RegularExpressionValidator52";
-            @__ctrl.ControlToValidate = "SettingName";
-            @__ctrl.ValidationExpression = "^\\d+$";
-            @__ctrl.ErrorMessage = "Setting Name must be a whole number";
+            @__ctrl.ControlToValidate = "EmailSenderAddress";
+            @__ctrl.ValidationExpression = "^[^@\\s]+@[^@\\s]+$";
+            @__ctrl.ErrorMessage = "Sender e-mail address must be an e-mail address";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             return @__ctrl;
         }

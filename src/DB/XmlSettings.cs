@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
 using System.Xml;
@@ -141,11 +142,67 @@ namespace DB
         {
             lock (Sync)
             {
-                XmlSettingsData c = Load() ?? new XmlSettingsData();
+                XmlSettingsData c = Load() ?? FromAppSettings();
                 apply(c);
                 Save(c);
                 return c;
             }
+        }
+
+        // The record the first save starts from: the web.config values the page shows until then
+        // (ShowOldSettings), an index key as the bool or number the record holds, the e-mail
+        // password as web.config stores it.
+        static XmlSettingsData FromAppSettings()
+        {
+            NameValueCollection a = ConfigurationManager.AppSettings;
+            return new XmlSettingsData
+            {
+                settingname = a["SettingName"],
+                databaseentity = a["DatabaseEntity"],
+                createplparentaccess = a["CreatePLParentAccess"],
+                hideinbuiltpaltemplates = a["HideInbuiltTemplts"],
+                modifypermission = a["ModifyPermission"],
+                overduedaystolock = Convert.ToInt32(a["OverDueDaysToLock"]),
+                hallofshamesetting = a["HallOfShameSetting"],
+                dateformat = a["DateFormat"],
+                preventsecadminpalpermissions = a["PreventSecAdminPLPermissions"],
+                addcreatortotemplatepermissions = a["AddCreatorToTemplatePermissions"],
+                copytemplatevalueplname = Convert.ToBoolean(a["CopyTemplateValuePL_Name"]),
+                copytemplatevaluepldescription = Convert.ToBoolean(a["CopyTemplateValuePL_Description"]),
+                defaultautogenpoolid = Functions.CheckIfNumeric(a["DefaultAutogenPoolID"], 0),
+                importProcessThreadCount = Functions.CheckIfNumeric(a["ImportProcessThreadCount"], 0),
+                pendingpasswordrequestexpiryhours = Functions.CheckIfNumeric(a["PendingPasswordRequestExpiryHours"], 0),
+                sendwelcomeemail = Convert.ToInt32(a["SendWelcomeEmail"]) != 0,
+                senderemail = a["EmailSenderAddress"],
+                emailsendhost = a["EmailSendHost"],
+                emailsendhostport = Functions.CheckIfNumeric(a["EmailSendHostPort"], 0),
+                emailsendusername = a["EmailUsername"],
+                emailsendpassword = a["EmailPassword"],
+                emailsendssl = Convert.ToInt32(a["EmailUseSSL"]) != 0,
+                welcomeemailsubject = a["WelcomeEmailSubject"],
+                welcomeemailbody = a["WelcomeEmailBody"],
+                emaillogmethod = a["EmailLogMethod"],
+                totpissuer = a["TOTPIssuer"],
+                totpemailsender = a["TOTPEmailSender"],
+                totpemailsubject = a["TOTPEmailSubject"],
+                totpemailbody = a["TOTPEmailBody"],
+                lockdownmode = a["LockdownMode"],
+                enabletotalpalspace = Convert.ToInt32(a["EnableTotalPALSpace"]) != 0,
+                hideusersnotsubscribed = Convert.ToInt32(a["HideUsersNotSubscribed"]) != 0,
+                ldapvalidationgroup = a["LDAPValidationGroup"],
+                strictpasswordhistory = a["StrictPasswordHistory"],
+                disablepasswordgenerator = a["DisablePasswordGenerator"],
+                xmlpasswordmanagementisenabled = Convert.ToInt32(a["XMLPasswordManagementIsEnabled"]),
+                xmlpasswordmanagementminlength = Functions.CheckIfNumeric(a["XMLPasswordManagementMinLength"], 0),
+                xmlpasswordmanagementnumbertofilter = Functions.CheckIfNumeric(a["XMLPasswordManagementNumberToFilter"], 0),
+                xmlpasswordmanagementvalidationregex = a["XMLPasswordManagementValidationRegex"],
+                fabackuptheme = a["FABackupTheme"],
+                campfireapikey = a["CampfireAPIKey"],
+                administratorpegasustourused = Convert.ToInt32(a["AdministratorPEGASUSTourUsed"]) != 0,
+                enableConfirmationCheckboxes = ToBool(a["EnableConfirmationCheckboxes"]),
+                searchgroupmembers = a["SearchGroupMembers"],
+                activedirectoryincludedomain = a["includedomaininaccountname"],
+            };
         }
 
         static XmlSettingsData Load()

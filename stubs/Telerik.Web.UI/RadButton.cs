@@ -17,7 +17,6 @@ namespace Telerik.Web.UI
         private static readonly object ClickKey = new object();
         private string text = string.Empty;
         private string skin = string.Empty;
-        private string validationScript;
 
         public RadButton()
         {
@@ -48,10 +47,12 @@ namespace Telerik.Web.UI
             remove { Events.RemoveHandler(ClickKey, value); }
         }
 
-        protected override void OnPreRender(EventArgs e)
+        protected override void Render(HtmlTextWriter writer)
         {
-            base.OnPreRender(e);
-            validationScript = null;
+            // Asked for while rendering, as Mono's own buttons do: a reference asked for before the
+            // form renders puts __PREVIOUSPAGE in the form twice, and the post is then taken for a
+            // post from another page.
+            string validationScript = null;
             if (AutoPostBack && CausesValidation && Page != null && Page.GetValidators(string.Empty).Count > 0)
             {
                 // Runs the client validators and lets the submit go on only when they pass.
@@ -60,10 +61,6 @@ namespace Telerik.Web.UI
                 options.PerformValidation = true;
                 validationScript = Page.ClientScript.GetPostBackEventReference(options, false);
             }
-        }
-
-        protected override void Render(HtmlTextWriter writer)
-        {
             Markup.BeginTag(writer, this, "input", true, null,
                 "type", AutoPostBack ? "submit" : "button",
                 "value", text,

@@ -37,7 +37,6 @@ namespace Telerik.Web.UI
     public class RadComboBox : RadDataBoundControl, IPostBackDataHandler
     {
         private readonly RadComboBoxItemCollection items = new RadComboBoxItemCollection();
-        private string postBackScript;
 
         public RadComboBox()
         {
@@ -105,29 +104,19 @@ namespace Telerik.Web.UI
             }
         }
 
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            postBackScript = null;
-            if (AutoPostBack && Page != null)
-            {
-                // Asking for the reference here registers __doPostBack before the form renders.
-                PostBackOptions options = new PostBackOptions(this, string.Empty);
-                if (CausesValidation && Page.GetValidators(string.Empty).Count > 0)
-                {
-                    options.PerformValidation = true;
-                }
-                postBackScript = Page.ClientScript.GetPostBackEventReference(options, false);
-            }
-        }
-
         protected override void Render(HtmlTextWriter writer)
         {
+            // Asked for while rendering, as Mono's own controls do, so __PREVIOUSPAGE is registered once.
             string onchange = null;
-            if (AutoPostBack)
+            if (AutoPostBack && Page != null)
             {
-                onchange = postBackScript
-                    ?? (Page != null ? Page.ClientScript.GetPostBackEventReference(this, string.Empty) : "this.form.submit()");
+                PostBackOptions options = new PostBackOptions(this, string.Empty);
+                options.PerformValidation = CausesValidation && Page.GetValidators(string.Empty).Count > 0;
+                onchange = Page.ClientScript.GetPostBackEventReference(options, false);
+            }
+            else if (AutoPostBack)
+            {
+                onchange = "this.form.submit()";
             }
             string style = MaxHeight.IsEmpty ? null : "max-height:" + Markup.Css(MaxHeight);
             Markup.BeginTag(writer, this, "select", true, style, "onchange", onchange);

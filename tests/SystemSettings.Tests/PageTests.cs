@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
 
@@ -139,8 +141,38 @@ namespace SystemSettings.Tests
             Assert.Equal("Disabled", browser.Value("Lockdown"));
             Assert.Equal("Database", browser.Value("EmailLogMethod"));
             Assert.Equal("dd/MM/yyyy", browser.Value("DateFormatSetting"));
-            Assert.Equal("", browser.Value("SettingName"));
+            Assert.Equal("Main", browser.Value("SettingName"));
             Assert.False(File.Exists(SettingsFile));
+        }
+
+        [Fact]
+        public void FirstSaveKeepsTheWebConfigValuesOfTheOtherGroups()
+        {
+            SaveAndReopen("btnSavePeppermint", new Dictionary<string, string> { { "SwitchToPeppermintScriptMgr", "True" } });
+            Browser browser = Administrator();
+            Assert.Equal("Main", browser.Value("SettingName"));
+            Assert.Equal("localhost", browser.Value("EmailSendHost"));
+            Assert.Equal("25", browser.Value("EmailSendHostPort"));
+        }
+
+        // The messages listed in the validation summary of the page sent back.
+        static string[] SummaryMessages(string html)
+        {
+            string summary = Regex.Match(html, "<div id=\"ValidationSummary1\"[^>]*>(.*?)</div>", RegexOptions.Singleline).Groups[1].Value;
+            return Regex.Matches(summary, "<li>(.*?)</li>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
+        [Fact]
+        public void WrongBoxesAreEachNamedOnceAndOrdinaryValuesBringNoMessage()
+        {
+            File.Delete(SettingsFile);
+            Browser browser = Administrator();
+            browser.PostBack("btnSaveEmail", new Dictionary<string, string> { { "EmailSendHostPort", "abc" }, { "SettingName", "" } });
+            Assert.Equal(new[] { "Name of this installation is required", "SMTP port must be a whole number" }, SummaryMessages(browser.Html));
+
+            browser.PostBack("btnSaveEmail", new Dictionary<string, string> {
+                { "EmailSendHostPort", "25" }, { "SettingName", "Head Office" }, { "EmailSendHost", "smtp.example.test" } });
+            Assert.Empty(SummaryMessages(browser.Html));
         }
     }
 }

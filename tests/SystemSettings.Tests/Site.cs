@@ -40,6 +40,8 @@ namespace SystemSettings.Tests
     /// </summary>
     public class Browser
     {
+        /// <summary>A desktop browser's User-Agent, so the site renders and reads the page as it does for one.</summary>
+        public const string UserAgent = "Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/156.0.0.0 Safari/537.36";
         public readonly CookieContainer Cookies = new CookieContainer();
         /// <summary>The last response: final status, final address (after redirects), body.</summary>
         public HttpStatusCode Status { get; private set; }
@@ -112,6 +114,7 @@ namespace SystemSettings.Tests
                 request.Method = method;
                 request.AllowAutoRedirect = false;
                 request.CookieContainer = Cookies;
+                request.UserAgent = UserAgent;
                 request.Timeout = request.ReadWriteTimeout = 120000;
                 if (body != null)
                 {
