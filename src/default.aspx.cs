@@ -17,9 +17,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
     {
         bool boolCheckUserCookie = Functions.CheckUserIDCookie();
         
-        // Server.Transfer ends the current request, so nothing below runs for a user whose cookie
-        // marks them as a non-administrator.
-        if (Request.Cookies["User"].Values["admin"] == "False")
+        // Server.Transfer ends the current request, so nothing below runs for a user without a user
+        // cookie or whose cookie marks them as a non-administrator.
+        if (!boolCheckUserCookie || Request.Cookies["User"].Values["admin"] == "False")
         {
             Server.Transfer("/default.aspx");
         }
