@@ -48,22 +48,22 @@ using System.Net.Mail;
         /// field before the items are added, so code reading the field sees the same instance
         /// placed on the page.
         /// </summary>
-        private RadComboBox BuildComboBox()
+        private RadComboBox BuildMaxDocumentSize()
         {
-            RadComboBox rcbColumns = new RadComboBox();
-            MaxDocumentSize = rcbColumns;
+            RadComboBox rcbMaxDocumentSize = new RadComboBox();
+            MaxDocumentSize = rcbMaxDocumentSize;
             // The skin is applied before ID and the explicit Width, Skin and style are set, so
             // these later assignments take precedence over anything the theme supplies.
-            rcbColumns.ApplyStyleSheetSkin(this);
+            rcbMaxDocumentSize.ApplyStyleSheetSkin(this);
             // The ID must stay "MaxDocumentSize"; it names the control's client and form keys, and
             // changing it breaks any script or posted-value lookup that uses this name.
-            rcbColumns.ID = "MaxDocumentSize";
-            rcbColumns.Width = 225;
-            rcbColumns.Skin = "Metro";
-            rcbColumns.Attributes["style"] = "padding-top: 10px;";
-            AddMaxDocumentSizeItems(rcbColumns.Items);
+            rcbMaxDocumentSize.ID = "MaxDocumentSize";
+            rcbMaxDocumentSize.Width = 225;
+            rcbMaxDocumentSize.Skin = "Metro";
+            rcbMaxDocumentSize.Attributes["style"] = "padding-top: 10px;";
+            AddMaxDocumentSizeItems(rcbMaxDocumentSize.Items);
 
-            return rcbColumns;
+            return rcbMaxDocumentSize;
         }
 
         private LiteralControl BuildAllowedDocumentTypesLabel()
@@ -73,7 +73,7 @@ using System.Net.Mail;
             return new LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Restrict uploading of documents to the following extensions only (comma separate like docx,pdf,xlsx) :</strong>&nbsp;<br />\r\n                    ");
         }
 
-        private TextBox BuildTextBox()
+        private TextBox BuildAllowedDocumentTypes()
         {
             TextBox txt = new TextBox();
             AllowedDocumentTypes = txt;
@@ -185,9 +185,9 @@ using System.Net.Mail;
             // the earlier settings; inserting a control elsewhere shifts where it appears inside
             // the tab.
             pageView.Controls.Add(BuildMaxDocumentSizeLabel());
-            pageView.Controls.Add(BuildComboBox());
+            pageView.Controls.Add(BuildMaxDocumentSize());
             pageView.Controls.Add(BuildAllowedDocumentTypesLabel());
-            pageView.Controls.Add(BuildTextBox());
+            pageView.Controls.Add(BuildAllowedDocumentTypes());
             pageView.Controls.Add(BuildDisableGuidedTourLabel());
             pageView.Controls.Add(BuildDisableGuidedTour());
             pageView.Controls.Add(BuildHideEmailsInPermalinksLabel());
