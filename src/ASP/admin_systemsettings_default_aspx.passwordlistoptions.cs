@@ -18,24 +18,24 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control1033() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @Item15k30;
-            @Item15k30 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((global::System.Web.UI.Control)(@Item15k30)).ApplyStyleSheetSkin(this);
-            @Item15k30.Text = "Password Lists";
-            @Item15k30.ImageUrl = "~/images/black-password-lists-16.png";
+            global::Telerik.Web.UI.RadComboBoxItem @Item1;
+            @Item1 = new global::Telerik.Web.UI.RadComboBoxItem();
+            @Item1.ApplyStyleSheetSkin(this);
+            @Item1.Text = "Password Lists";
+            @Item1.ImageUrl = "~/images/black-password-lists-16.png";
             // The Value string, not the Text, is what the combo box reports as the selected value
             // on postback. Renaming the label is harmless, but changing "PL" changes what the
             // server receives.
-            @Item15k30.Value = "PL";
+            @Item1.Value = "PL";
             // Records the control with the page inspector. The numbers are passed through as they
             // stand and nothing in this method reads them back.
             this.__PageInspector_SetTraceData(new object[] {
-                        @Item15k30,
+                        @Item1,
                         null,
                         210835,
                         108,
                         false});
-            @__ctrl = @Item15k30;
+            @__ctrl = @Item1;
             return @__ctrl;
         }
         
@@ -64,16 +64,12 @@ namespace ASP
             // The page field is assigned first, before any configuration, so the field and the
             // tree hold the same instance from the start.
             this.DeletedPasswordListAlert = @DeletedPasswordListAlert1;
-            ((global::System.Web.UI.Control)(@DeletedPasswordListAlert1)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@DeletedPasswordListAlert1)).ID = "DeletedPasswordListAlert";
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@DeletedPasswordListAlert1)).Skin = "Metro";
-            // The width goes through a cast to the base data-bound control. Obj716 is the same
-            // object as DeletedPasswordListAlert1, only under another static type.
-            global::Telerik.Web.UI.RadComboBox @Obj716 = @DeletedPasswordListAlert1;
+            @DeletedPasswordListAlert1.ApplyStyleSheetSkin(this);
+            @DeletedPasswordListAlert1.ID = "DeletedPasswordListAlert";
+            @DeletedPasswordListAlert1.Skin = "Metro";
             // The width is a fixed 225 pixels, not a percentage, so it does not follow the width
             // of the tab.
-            global::System.Web.UI.WebControls.Unit @Obj17 = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@Obj716)).Width = @Obj17;
+            @DeletedPasswordListAlert1.Width = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((global::System.Web.UI.IAttributeAccessor)(@DeletedPasswordListAlert1)).SetAttribute("style", "padding-top: 10px;");
             // Items are added after the skin, ID and width are set, and before the control is
             // returned to the tab builder that parents it.
@@ -122,9 +118,8 @@ namespace ASP
             // The tab is published on its page field before its children are added, so page code
             // sees the same instance that holds every setting control.
             this.PasswordListOptionsPage = @PasswordListOptionsPage1;
-            ((global::System.Web.UI.Control)(@PasswordListOptionsPage1)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@PasswordListOptionsPage1)).ID = "PasswordListOptionsPage";
-            global::System.Web.UI.LiteralControl @__ctrl1;
+            @PasswordListOptionsPage1.ApplyStyleSheetSkin(this);
+            @PasswordListOptionsPage1.ID = "PasswordListOptionsPage";
             global::System.Web.UI.LiteralControl @Literal183;
             @Literal183 = this.@__BuildControl__control775();
             // Each child added through the parser accessor is appended in turn, and the page
@@ -136,279 +131,215 @@ namespace ASP
             // The first literal holds the tab's opening markup and the label for the private
             // export setting, so it has to come before ExportPrivatePasswordLists.
             @__parser.AddParsedSubObject(@Literal183);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl2;
             global::System.Web.UI.WebControls.RadioButtonList @ExportPrivatePasswordLists3;
             @ExportPrivatePasswordLists3 = this.@__BuildControlExportPrivatePasswordLists();
             @__parser.AddParsedSubObject(@ExportPrivatePasswordLists3);
-            global::System.Web.UI.LiteralControl @__ctrl3;
             global::System.Web.UI.LiteralControl @Literal193;
             @Literal193 = this.@__BuildControl__control779();
             @__parser.AddParsedSubObject(@Literal193);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl4;
             global::System.Web.UI.WebControls.RadioButtonList @ExportSharedPasswordLists4;
             @ExportSharedPasswordLists4 = this.@__BuildControlExportSharedPasswordLists();
             @__parser.AddParsedSubObject(@ExportSharedPasswordLists4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
             global::System.Web.UI.LiteralControl @Literal203;
             @Literal203 = this.@__BuildControl__control783();
             @__parser.AddParsedSubObject(@Literal203);
-            global::Telerik.Web.UI.RadComboBox @__ctrl6;
             global::Telerik.Web.UI.RadComboBox @CodePage5;
             // The code page combo box sits between the export settings and the literal that
             // carries its explanatory message. That literal must directly follow it.
             @CodePage5 = this.@__BuildControlCodePage();
             @__parser.AddParsedSubObject(@CodePage5);
-            global::System.Web.UI.LiteralControl @__ctrl7;
             global::System.Web.UI.LiteralControl @Literalexport_code_page_encode_exportMessage206;
             @Literalexport_code_page_encode_exportMessage206 = this.@__BuildControl__control927();
             @__parser.AddParsedSubObject(@Literalexport_code_page_encode_exportMessage206);
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl8;
             global::System.Web.UI.WebControls.CheckBoxList @CreatePLParentAccess7;
             // This is a check box list, so several values can be selected at once, unlike the
             // radio lists around it.
             @CreatePLParentAccess7 = this.@__BuildControlCreatePLParentAccess();
             @__parser.AddParsedSubObject(@CreatePLParentAccess7);
-            global::System.Web.UI.LiteralControl @__ctrl9;
             global::System.Web.UI.LiteralControl @Literalcreate_pl_parent_permissionsMessage208;
             @Literalcreate_pl_parent_permissionsMessage208 = this.@__BuildControl__control931();
             @__parser.AddParsedSubObject(@Literalcreate_pl_parent_permissionsMessage208);
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl10;
             global::System.Web.UI.WebControls.CheckBoxList @ModifyPermission9;
             // Also a check box list, so any number of its items can be selected together.
             @ModifyPermission9 = this.@__BuildControlModifyPermission();
             @__parser.AddParsedSubObject(@ModifyPermission9);
-            global::System.Web.UI.LiteralControl @__ctrl11;
             global::System.Web.UI.LiteralControl @Literalmodify_permission210;
             @Literalmodify_permission210 = this.@__BuildControl__control936();
             @__parser.AddParsedSubObject(@Literalmodify_permission210);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl12;
             global::System.Web.UI.WebControls.RadioButtonList @PreventSecAdminPLPermissions11;
             @PreventSecAdminPLPermissions11 = this.@__BuildControlPreventSecAdminPLPermissions();
             @__parser.AddParsedSubObject(@PreventSecAdminPLPermissions11);
-            global::System.Web.UI.LiteralControl @__ctrl13;
             global::System.Web.UI.LiteralControl @Literalprevent_sec_admin_plpermissions212;
             @Literalprevent_sec_admin_plpermissions212 = this.@__BuildControl__control940();
             @__parser.AddParsedSubObject(@Literalprevent_sec_admin_plpermissions212);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl14;
             global::System.Web.UI.WebControls.RadioButtonList @AddCreatorToTemplatePermissions13;
             @AddCreatorToTemplatePermissions13 = this.@__BuildControlAddCreatorToTemplatePermissions();
             @__parser.AddParsedSubObject(@AddCreatorToTemplatePermissions13);
-            global::System.Web.UI.LiteralControl @__ctrl15;
             global::System.Web.UI.LiteralControl @Literaladd_creator_to_template_permissions214;
             @Literaladd_creator_to_template_permissions214 = this.@__BuildControl__control944();
             @__parser.AddParsedSubObject(@Literaladd_creator_to_template_permissions214);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl16;
             global::System.Web.UI.WebControls.RadioButtonList @HideInbuiltTemplates15;
             @HideInbuiltTemplates15 = this.@__BuildControlHideInbuiltTemplates();
             @__parser.AddParsedSubObject(@HideInbuiltTemplates15);
-            global::System.Web.UI.LiteralControl @__ctrl17;
             global::System.Web.UI.LiteralControl @Literalhide_inbuilt_templates216;
             @Literalhide_inbuilt_templates216 = this.@__BuildControl__control948();
             @__parser.AddParsedSubObject(@Literalhide_inbuilt_templates216);
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl18;
             global::System.Web.UI.WebControls.CheckBoxList @CopyTemplateFields17;
             @CopyTemplateFields17 = this.@__BuildControlCopyTemplateFields();
             @__parser.AddParsedSubObject(@CopyTemplateFields17);
-            global::System.Web.UI.LiteralControl @__ctrl19;
             global::System.Web.UI.LiteralControl @Literalcopy_template_fields218;
             @Literalcopy_template_fields218 = this.@__BuildControl__control952();
             @__parser.AddParsedSubObject(@Literalcopy_template_fields218);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl20;
             global::System.Web.UI.WebControls.RadioButtonList @ShowAllTemplates19;
             @ShowAllTemplates19 = this.@__BuildControlShowAllTemplates();
             @__parser.AddParsedSubObject(@ShowAllTemplates19);
-            global::System.Web.UI.LiteralControl @__ctrl21;
             global::System.Web.UI.LiteralControl @Literalshow_all_templates220;
             @Literalshow_all_templates220 = this.@__BuildControl__control956();
             @__parser.AddParsedSubObject(@Literalshow_all_templates220);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl22;
             global::System.Web.UI.WebControls.RadioButtonList @AllowImageChangeLinkingTemplate21;
             @AllowImageChangeLinkingTemplate21 = this.@__BuildControlAllowImageChangeLinkingTemplate();
             @__parser.AddParsedSubObject(@AllowImageChangeLinkingTemplate21);
-            global::System.Web.UI.LiteralControl @__ctrl23;
             global::System.Web.UI.LiteralControl @Literalallow_image_change_linking_template222;
             @Literalallow_image_change_linking_template222 = this.@__BuildControl__control960();
             @__parser.AddParsedSubObject(@Literalallow_image_change_linking_template222);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl24;
             global::System.Web.UI.WebControls.RadioButtonList @OverrideNewSharedPasswordListSettings23;
             @OverrideNewSharedPasswordListSettings23 = this.@__BuildControlOverrideNewSharedPasswordListSettings();
             @__parser.AddParsedSubObject(@OverrideNewSharedPasswordListSettings23);
-            global::System.Web.UI.LiteralControl @__ctrl25;
             global::System.Web.UI.LiteralControl @Literaloverride_new_shared_password_list_settings224;
             @Literaloverride_new_shared_password_list_settings224 = this.@__BuildControl__control964();
             @__parser.AddParsedSubObject(@Literaloverride_new_shared_password_list_settings224);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl26;
             global::System.Web.UI.WebControls.RadioButtonList @OverrideNewPrivatePasswordListSettings25;
             @OverrideNewPrivatePasswordListSettings25 = this.@__BuildControlOverrideNewPrivatePasswordListSettings();
             @__parser.AddParsedSubObject(@OverrideNewPrivatePasswordListSettings25);
-            global::System.Web.UI.LiteralControl @__ctrl27;
             global::System.Web.UI.LiteralControl @Literaloverride_new_private_password_list_settings226;
             @Literaloverride_new_private_password_list_settings226 = this.@__BuildControl__control968();
             @__parser.AddParsedSubObject(@Literaloverride_new_private_password_list_settings226);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl28;
             global::System.Web.UI.WebControls.RadioButtonList @AutoSelectLinkTemplate27;
             @AutoSelectLinkTemplate27 = this.@__BuildControlAutoSelectLinkTemplate();
             @__parser.AddParsedSubObject(@AutoSelectLinkTemplate27);
-            global::System.Web.UI.LiteralControl @__ctrl29;
             global::System.Web.UI.LiteralControl @Literalauto_select_link_template228;
             @Literalauto_select_link_template228 = this.@__BuildControl__control972();
             @__parser.AddParsedSubObject(@Literalauto_select_link_template228);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl30;
             global::System.Web.UI.WebControls.RadioButtonList @AllowUnlinkingTemplate29;
             @AllowUnlinkingTemplate29 = this.@__BuildControlAllowUnlinkingTemplate();
             @__parser.AddParsedSubObject(@AllowUnlinkingTemplate29);
-            global::System.Web.UI.LiteralControl @__ctrl31;
             global::System.Web.UI.LiteralControl @Literalallow_unlinking_template230;
             @Literalallow_unlinking_template230 = this.@__BuildControl__control976();
             @__parser.AddParsedSubObject(@Literalallow_unlinking_template230);
-            global::System.Web.UI.WebControls.Image @__ctrl32;
             global::System.Web.UI.WebControls.Image @Image831;
             // An image control placed between settings, probably as an inline tip icon. Its
             // position between the two literals decides which label it appears next to.
             @Image831 = this.@__BuildControlImage8();
             @__parser.AddParsedSubObject(@Image831);
-            global::System.Web.UI.LiteralControl @__ctrl33;
             global::System.Web.UI.LiteralControl @Literal232;
             @Literal232 = this.@__BuildControl__control977();
             @__parser.AddParsedSubObject(@Literal232);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl34;
             global::System.Web.UI.WebControls.RadioButtonList @CopyMoveForViewAccess33;
             @CopyMoveForViewAccess33 = this.@__BuildControlCopyMoveForViewAccess();
             @__parser.AddParsedSubObject(@CopyMoveForViewAccess33);
-            global::System.Web.UI.LiteralControl @__ctrl35;
             global::System.Web.UI.LiteralControl @Literal234;
             @Literal234 = this.@__BuildControl__control981();
             @__parser.AddParsedSubObject(@Literal234);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl36;
             global::System.Web.UI.WebControls.RadioButtonList @CopyMoveViewAllLists35;
             @CopyMoveViewAllLists35 = this.@__BuildControlCopyMoveViewAllLists();
             @__parser.AddParsedSubObject(@CopyMoveViewAllLists35);
-            global::System.Web.UI.LiteralControl @__ctrl37;
             global::System.Web.UI.LiteralControl @Literal236;
             @Literal236 = this.@__BuildControl__control985();
             @__parser.AddParsedSubObject(@Literal236);
-            global::System.Web.UI.WebControls.Image @__ctrl38;
             global::System.Web.UI.WebControls.Image @Image437;
             // A second inline image. As with Image8, the literal after it carries the next label,
             // so the image and literal must stay in this order.
             @Image437 = this.@__BuildControlImage4();
             @__parser.AddParsedSubObject(@Image437);
-            global::System.Web.UI.LiteralControl @__ctrl39;
             global::System.Web.UI.LiteralControl @Literal238;
             @Literal238 = this.@__BuildControl__control986();
             @__parser.AddParsedSubObject(@Literal238);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl40;
             global::System.Web.UI.WebControls.RadioButtonList @RestrictUserSearchToCommonGroups39;
             @RestrictUserSearchToCommonGroups39 = this.@__BuildControlRestrictUserSearchToCommonGroups();
             @__parser.AddParsedSubObject(@RestrictUserSearchToCommonGroups39);
-            global::System.Web.UI.LiteralControl @__ctrl41;
             global::System.Web.UI.LiteralControl @Literal240;
             @Literal240 = this.@__BuildControl__control990();
             @__parser.AddParsedSubObject(@Literal240);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl42;
             global::System.Web.UI.WebControls.RadioButtonList @AddPrivatePasswordList41;
             @AddPrivatePasswordList41 = this.@__BuildControlAddPrivatePasswordList();
             @__parser.AddParsedSubObject(@AddPrivatePasswordList41);
-            global::System.Web.UI.LiteralControl @__ctrl43;
             global::System.Web.UI.LiteralControl @Literal242;
             @Literal242 = this.@__BuildControl__control994();
             @__parser.AddParsedSubObject(@Literal242);
-            global::System.Web.UI.WebControls.TextBox @__ctrl44;
             global::System.Web.UI.WebControls.TextBox @PrivatePasswordListTitle45;
             // The title box for new private lists follows the AddPrivatePasswordList choice
             // directly, so the two stay visually grouped.
             @PrivatePasswordListTitle45 = this.@__BuildControlPrivatePasswordListTitle();
             @__parser.AddParsedSubObject(@PrivatePasswordListTitle45);
-            global::System.Web.UI.LiteralControl @__ctrl45;
             global::System.Web.UI.LiteralControl @Literal244;
             @Literal244 = this.@__BuildControl__control995();
             @__parser.AddParsedSubObject(@Literal244);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl46;
             global::System.Web.UI.WebControls.RadioButtonList @AddSharedPasswordList47;
             @AddSharedPasswordList47 = this.@__BuildControlAddSharedPasswordList();
             @__parser.AddParsedSubObject(@AddSharedPasswordList47);
-            global::System.Web.UI.LiteralControl @__ctrl47;
             global::System.Web.UI.LiteralControl @Literaladd_shared_password_list246;
             @Literaladd_shared_password_list246 = this.@__BuildControl__control999();
             @__parser.AddParsedSubObject(@Literaladd_shared_password_list246);
-            global::System.Web.UI.WebControls.TextBox @__ctrl48;
             global::System.Web.UI.WebControls.TextBox @SharedPasswordListTitle49;
             // The shared-list title box follows AddSharedPasswordList in the same way. Keep the
             // pair adjacent.
             @SharedPasswordListTitle49 = this.@__BuildControlSharedPasswordListTitle();
             @__parser.AddParsedSubObject(@SharedPasswordListTitle49);
-            global::System.Web.UI.LiteralControl @__ctrl49;
             global::System.Web.UI.LiteralControl @Literaladd_pl248;
             @Literaladd_pl248 = this.@__BuildControl__control1000();
             @__parser.AddParsedSubObject(@Literaladd_pl248);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl50;
             global::System.Web.UI.WebControls.RadioButtonList @ShowAccountTypeLabel51;
             // The literal after ShowAccountTypeLabel carries the label for HideLastUpdatedColumn,
             // not for the control before it. Each label literal belongs to the control that comes
             // after it.
             @ShowAccountTypeLabel51 = this.@__BuildControlShowAccountTypeLabel();
             @__parser.AddParsedSubObject(@ShowAccountTypeLabel51);
-            global::System.Web.UI.LiteralControl @__ctrl51;
             global::System.Web.UI.LiteralControl @Literalhide_last_updated_column250;
             @Literalhide_last_updated_column250 = this.@__BuildControl__control1004();
             @__parser.AddParsedSubObject(@Literalhide_last_updated_column250);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl52;
             global::System.Web.UI.WebControls.RadioButtonList @HideLastUpdatedColumn53;
             @HideLastUpdatedColumn53 = this.@__BuildControlHideLastUpdatedColumn();
             @__parser.AddParsedSubObject(@HideLastUpdatedColumn53);
-            global::System.Web.UI.LiteralControl @__ctrl53;
             global::System.Web.UI.LiteralControl @Literalnew_pl_permissions252;
             @Literalnew_pl_permissions252 = this.@__BuildControl__control1008();
             @__parser.AddParsedSubObject(@Literalnew_pl_permissions252);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl54;
             global::System.Web.UI.WebControls.RadioButtonList @NewPasswordListPermissions54;
             @NewPasswordListPermissions54 = this.@__BuildControlNewPasswordListPermissions();
             @__parser.AddParsedSubObject(@NewPasswordListPermissions54);
-            global::System.Web.UI.LiteralControl @__ctrl55;
             global::System.Web.UI.LiteralControl @Literalnested_password_lists254;
             @Literalnested_password_lists254 = this.@__BuildControl__control1013();
             @__parser.AddParsedSubObject(@Literalnested_password_lists254);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl56;
             global::System.Web.UI.WebControls.RadioButtonList @NestedPasswordLists55;
             @NestedPasswordLists55 = this.@__BuildControlNestedPasswordLists();
             @__parser.AddParsedSubObject(@NestedPasswordLists55);
-            global::System.Web.UI.LiteralControl @__ctrl57;
             global::System.Web.UI.LiteralControl @Literalallow_multiple_permissions256;
             @Literalallow_multiple_permissions256 = this.@__BuildControl__control1017();
             @__parser.AddParsedSubObject(@Literalallow_multiple_permissions256);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl58;
             global::System.Web.UI.WebControls.RadioButtonList @AllowMultiplePermissions57;
             @AllowMultiplePermissions57 = this.@__BuildControlAllowMultiplePermissions();
             @__parser.AddParsedSubObject(@AllowMultiplePermissions57);
-            global::System.Web.UI.LiteralControl @__ctrl59;
             global::System.Web.UI.LiteralControl @Literalview_password_list_permissions258;
             @Literalview_password_list_permissions258 = this.@__BuildControl__control1021();
             @__parser.AddParsedSubObject(@Literalview_password_list_permissions258);
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl60;
             global::System.Web.UI.WebControls.RadioButtonList @AllowViewPasswordListPermissions59;
             @AllowViewPasswordListPermissions59 = this.@__BuildControlAllowViewPasswordListPermissions();
             @__parser.AddParsedSubObject(@AllowViewPasswordListPermissions59);
-            global::System.Web.UI.LiteralControl @__ctrl61;
             global::System.Web.UI.LiteralControl @Literalaccess_password_list260;
             @Literalaccess_password_list260 = this.@__BuildControl__control1025();
             @__parser.AddParsedSubObject(@Literalaccess_password_list260);
-            global::Telerik.Web.UI.RadComboBox @__ctrl62;
             global::Telerik.Web.UI.RadComboBox @AutoListAdminAccess61;
             // AutoListAdminAccess is a combo box and renders differently from the radio lists,
             // with its own width and skin set in its builder.
             @AutoListAdminAccess61 = this.@__BuildControlAutoListAdminAccess();
             @__parser.AddParsedSubObject(@AutoListAdminAccess61);
-            global::System.Web.UI.LiteralControl @__ctrl63;
             global::System.Web.UI.LiteralControl @Literalpl_deleted_message262;
             @Literalpl_deleted_message262 = this.@__BuildControl__control1030();
             @__parser.AddParsedSubObject(@Literalpl_deleted_message262);
-            global::Telerik.Web.UI.RadComboBox @__ctrl64;
             global::Telerik.Web.UI.RadComboBox @DeletedPasswordListAlert63;
             // The deleted-list alert combo box is the last input on the tab. Its items are added
             // inside its own builder, before it is parented here.
             @DeletedPasswordListAlert63 = this.@__BuildControlDeletedPasswordListAlert();
             @__parser.AddParsedSubObject(@DeletedPasswordListAlert63);
-            global::System.Web.UI.LiteralControl @__ctrl65;
             global::System.Web.UI.LiteralControl @Literal66263;
             // The closing literal must be the last child because it ends the tab's container div.
             @Literal66263 = this.@__BuildControl__control1034();
