@@ -17,8 +17,8 @@ namespace ASP {
             // The page field is set before the ID and children so code that reads BrandingPage
             // sees the same instance that gets filled below.
             this.BrandingPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "BrandingPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BrandingPage";
             // The first literal is built before the parser accessor is taken. It is still added
             // first, so it renders at the top of the tab.
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control451();
@@ -274,7 +274,7 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             @__ctrl.Text = "Do not check for new builds";
             
@@ -294,7 +294,7 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             @__ctrl.Text = "Every 7 Days";
             
@@ -314,7 +314,7 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             @__ctrl.Text = "Every 14 Days";
             
@@ -332,7 +332,7 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             @__ctrl.Text = "Every 30 Days";
             
@@ -367,9 +367,9 @@ namespace ASP {
             @__ctrl = new Telerik.Web.UI.RadComboBox();
             this.CheckForNewUpdates = @__ctrl;
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CheckForNewUpdates";
+            @__ctrl.ID = "CheckForNewUpdates";
             
             // The skin name is set here as a string. The property assignments that follow are
             // applied after ApplyStyleSheetSkin, so they take precedence over skin values.
@@ -483,9 +483,9 @@ namespace ASP {
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.CheckUpdatesPage = @__ctrl;
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CheckUpdatesPage";
+            @__ctrl.ID = "CheckUpdatesPage";
             System.Web.UI.LiteralControl __ctrl1;
             Telerik.Web.UI.RadComboBox __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;

@@ -44,7 +44,7 @@ namespace ASP
             // The offset and length passed here (143058, 152) locate this control in the .aspx
             // source for the page inspector. They must match the markup, so they change whenever
             // the markup moves.
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143058, 152, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143058, 152, false);
             return @__ctrl;
         }
 
@@ -64,7 +64,7 @@ namespace ASP
                                     :</td>
                                 <td>
                                     ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143210, 351, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143210, 351, true);
             return @__ctrl;
         }
 
@@ -86,7 +86,7 @@ namespace ASP
             global::System.Web.UI.WebControls.Unit __ctrl2;
             __ctrl2 = new global::System.Web.UI.WebControls.Unit(170, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl1.Width = __ctrl2;
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143561, 87, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143561, 87, false);
             return @__ctrl;
         }
 
@@ -102,7 +102,7 @@ namespace ASP
                             </tr>
                         </table>
                     ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143648, 130, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143648, 130, true);
             return @__ctrl;
         }
 
@@ -149,7 +149,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl __ctrl9;
             __ctrl9 = this.__BuildControl__control591();
             __parser.AddParsedSubObject(__ctrl9);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 141727, 2057, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 141727, 2057, false);
             return @__ctrl;
         }
 
@@ -163,7 +163,7 @@ namespace ASP
                     <br />
                     <div style=""width: 370px; text-align: right;"">
                         ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143784, 122, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143784, 122, true);
             return @__ctrl;
         }
 
@@ -172,7 +172,7 @@ namespace ASP
         {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("Test Email");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144016, 10, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144016, 10, true);
             return @__ctrl;
         }
 
@@ -197,7 +197,7 @@ namespace ASP
             // Text property, so it renders as the link's inner content.
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 143906, 137, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 143906, 137, false);
             return @__ctrl;
         }
 
@@ -211,7 +211,7 @@ namespace ASP
                     </div>
                     </div>
                 ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144043, 74, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144043, 74, true);
             return @__ctrl;
         }
 
@@ -333,7 +333,7 @@ namespace ASP
             __parser.AddParsedSubObject(__ctrl33);
             // The length 11002 covers the whole email tab in the .aspx, from the opening
             // RadPageView tag to its closing tag.
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133137, 11002, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133137, 11002, false);
             return @__ctrl;
         }
 
@@ -346,7 +346,7 @@ namespace ASP
 
                 <!-- Beginning of Folder Options Tab -->
                 ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144139, 129, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144139, 129, true);
             return @__ctrl;
         }
 
@@ -365,7 +365,7 @@ namespace ASP
 
                         <strong>Allow Permissions on Folders to be managed manually (by default, permissions on nested Password Lists are propagated upwards to upper level Folders):</strong><br />
                         ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144327, 434, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144327, 434, true);
             return @__ctrl;
         }
 
@@ -416,7 +416,7 @@ namespace ASP
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.AutoPostBack = true;
             this.__BuildControl__control597(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144761, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144761, 316, false);
             return @__ctrl;
         }
 
@@ -430,7 +430,7 @@ namespace ASP
                                       
                         <strong>Enable the 'Propagate Permissions Downwards' feature for top level Folders:</strong><br />
                         ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 145077, 254, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 145077, 254, true);
             return @__ctrl;
         }
 
@@ -477,7 +477,7 @@ namespace ASP
             // The item values follow the same True/False convention as
             // ShowManageFolderPermissions.
             this.__BuildControl__control601(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 145331, 288, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 145331, 288, false);
             return @__ctrl;
         }
 
@@ -491,7 +491,7 @@ namespace ASP
 
                         <strong>When creating nested Folders, users must have the following permissions on the parent Folder (Admin access is always allowed):</strong><br />
                         ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 145619, 267, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 145619, 267, true);
             return @__ctrl;
         }
 
@@ -544,7 +544,7 @@ namespace ASP
             // AutoPostBack here posts the page on every checkbox change.
             @__ctrl.AutoPostBack = true;
             this.__BuildControl__control605(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 145886, 306, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 145886, 306, false);
             return @__ctrl;
         }
 
@@ -557,7 +557,7 @@ namespace ASP
                         <br /><br />
                     </div>
                 ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 146192, 110, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 146192, 110, true);
             return @__ctrl;
         }
 
@@ -593,7 +593,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl __ctrl7;
             __ctrl7 = this.__BuildControl__control608();
             __parser.AddParsedSubObject(__ctrl7);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 144268, 2056, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 144268, 2056, false);
             return @__ctrl;
         }
 
@@ -606,7 +606,7 @@ namespace ASP
 
                 <!-- Beginning of High Availability Options Tab -->
                 ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 146324, 141, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 146324, 141, true);
             return @__ctrl;
         }
 
@@ -621,7 +621,7 @@ namespace ASP
                         <br /><br />
                         Check every (mins) <span class=""requiredField"">*</span>
                         ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 146527, 375, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 146527, 375, true);
             return @__ctrl;
         }
 
@@ -643,7 +643,7 @@ namespace ASP
             // A width of 30 px fits the four-character limit.
             __ctrl2 = new global::System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl1.Width = __ctrl2;
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 146902, 91, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 146902, 91, false);
             return @__ctrl;
         }
 
@@ -656,7 +656,7 @@ namespace ASP
                         
                         <strong>When a user accesses the High Availability instance of Passwordstate, send an email alert to Security Administrators with the following role:</strong>&nbsp;<br />
                          ");
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 146993, 287, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 146993, 287, true);
             return @__ctrl;
         }
 
@@ -676,7 +676,7 @@ namespace ASP
             // code "SS". Code reading SelectedValue has to handle both forms, the number and the
             // role code.
             @__ctrl.Value = "1";
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 147464, 115, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147464, 115, false);
             return @__ctrl;
         }
 
@@ -689,7 +689,7 @@ namespace ASP
             @__ctrl.Text = "System Settings";
             @__ctrl.ImageUrl = "~/images/black-system-settings-16.png";
             @__ctrl.Value = "SS";
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 147613, 110, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147613, 110, false);
             return @__ctrl;
         }
 
@@ -726,7 +726,7 @@ namespace ASP
             // Items are added after the combo's own properties are set. The first item, "All
             // Security Administrators", is the default selection when no value is restored.
             this.__BuildControl__control612(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 147280, 529, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147280, 529, false);
             return @__ctrl;
         }
     }

@@ -13,7 +13,7 @@ namespace ASP {
             @__ctrl1.Text = "Western European (Mac)";
             @__ctrl1.Value = "macintosh";
             @__ctrl1.ToolTip = "CodePage = macintosh";
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 193058, 106, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 193058, 106, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -30,7 +30,7 @@ namespace ASP {
             @__ctrl1.Text = "Western European (Windows)";
             @__ctrl1.Value = "Windows-1252";
             @__ctrl1.ToolTip = "CodePage = Windows-1252";
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 193198, 116, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 193198, 116, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -484,7 +484,7 @@ namespace ASP {
             @__ctrl1.MaxHeight = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl1.Attributes["style"] = "padding-top: 10px;";
             this.__BuildControl__control784(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 173843, 19557, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 173843, 19557, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -497,7 +497,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 193400, 256, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 193400, 256, true);
             @__ctrl1.Text = @"
 
                         <br /><br /><br />
@@ -563,7 +563,7 @@ namespace ASP {
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control928(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 193656, 307, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 193656, 307, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -576,7 +576,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 193963, 157, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 193963, 157, true);
             @__ctrl1.Text = "\r\n                        <br /><br />\r\n\r\n                        <strong>Modify permissions for Password Lists can:</strong>&nbsp;\r\n                        ";
             @__ctrl = @__ctrl1;
             return @__ctrl;
@@ -654,7 +654,7 @@ namespace ASP {
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control932(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 194120, 408, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 194120, 408, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -667,7 +667,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 194528, 433, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 194528, 433, true);
             @__ctrl1.Text = @"
 
                         <br /><br />
@@ -734,7 +734,7 @@ namespace ASP {
             @__ctrl1.ID = "PreventSecAdminPLPermissions";
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control937(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 194961, 313, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 194961, 313, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -747,7 +747,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 195274, 300, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 195274, 300, true);
             @__ctrl1.Text = @"
 
                         <br /><br />
@@ -814,7 +814,7 @@ namespace ASP {
             @__ctrl1.ID = "AddCreatorToTemplatePermissions";
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control941(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 195574, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 195574, 316, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -827,7 +827,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 195890, 197, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 195890, 197, true);
             @__ctrl1.Text = @"
                         
                         <br /><br />
@@ -893,7 +893,7 @@ namespace ASP {
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control945(@__ctrl1.Items);
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 196087, 309, false);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 196087, 309, false);
             @__ctrl = @__ctrl1;
             return @__ctrl;
         }
@@ -906,7 +906,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            this.__PageInspector_SetTraceData(((object)(@__ctrl1)), null, 196396, 256, true);
+            this.__PageInspector_SetTraceData(@__ctrl1, null, 196396, 256, true);
             @__ctrl1.Text = @"
 
                         <br /><br />

@@ -42,8 +42,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(214975)),
-                    ((int)(309)),
+                    214975,
+                    309,
                     false});
             return @__ctrl;
         }
@@ -60,8 +60,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(215284)),
-                    ((int)(243)),
+                    215284,
+                    243,
                     true});
             return @__ctrl;
         }
@@ -91,8 +91,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(215527)),
-                    ((int)(338)),
+                    215527,
+                    338,
                     false});
             return @__ctrl;
         }
@@ -113,8 +113,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(215865)),
-                    ((int)(290)),
+                    215865,
+                    290,
                     true});
             return @__ctrl;
         }
@@ -162,8 +162,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(216155)),
-                    ((int)(327)),
+                    216155,
+                    327,
                     false});
             return @__ctrl;
         }
@@ -186,8 +186,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(216482)),
-                    ((int)(425)),
+                    216482,
+                    425,
                     true});
             return @__ctrl;
         }
@@ -211,8 +211,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(216907)),
-                    ((int)(345)),
+                    216907,
+                    345,
                     false});
             return @__ctrl;
         }
@@ -229,8 +229,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217252)),
-                    ((int)(215)),
+                    217252,
+                    215,
                     true});
             return @__ctrl;
         }
@@ -248,8 +248,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217662)),
-                    ((int)(64)),
+                    217662,
+                    64,
                     false});
             return @__ctrl;
         }
@@ -267,8 +267,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217760)),
-                    ((int)(54)),
+                    217760,
+                    54,
                     false});
             return @__ctrl;
         }
@@ -283,8 +283,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217848)),
-                    ((int)(49)),
+                    217848,
+                    49,
                     false});
             return @__ctrl;
         }
@@ -299,8 +299,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217931)),
-                    ((int)(52)),
+                    217931,
+                    52,
                     false});
             return @__ctrl;
         }
@@ -315,8 +315,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218017)),
-                    ((int)(51)),
+                    218017,
+                    51,
                     false});
             return @__ctrl;
         }
@@ -331,8 +331,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218102)),
-                    ((int)(54)),
+                    218102,
+                    54,
                     false});
             return @__ctrl;
         }
@@ -372,8 +372,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(217467)),
-                    ((int)(775)),
+                    217467,
+                    775,
                     false});
             return @__ctrl;
         }
@@ -392,8 +392,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218242)),
-                    ((int)(269)),
+                    218242,
+                    269,
                     true});
             return @__ctrl;
         }
@@ -414,8 +414,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218511)),
-                    ((int)(121)),
+                    218511,
+                    121,
                     false});
             return @__ctrl;
         }
@@ -429,8 +429,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218632)),
-                    ((int)(266)),
+                    218632,
+                    266,
                     true});
             return @__ctrl;
         }
@@ -451,8 +451,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(218898)),
-                    ((int)(124)),
+                    218898,
+                    124,
                     false});
             return @__ctrl;
         }
@@ -466,8 +466,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(219022)),
-                    ((int)(294)),
+                    219022,
+                    294,
                     true});
             return @__ctrl;
         }
@@ -526,8 +526,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(219316)),
-                    ((int)(376)),
+                    219316,
+                    376,
                     false});
             return @__ctrl;
         }
@@ -541,8 +541,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(219692)),
-                    ((int)(197)),
+                    219692,
+                    197,
                     true});
             return @__ctrl;
         }
@@ -565,8 +565,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(219889)),
-                    ((int)(208)),
+                    219889,
+                    208,
                     false});
             return @__ctrl;
         }
@@ -579,8 +579,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(220097)),
-                    ((int)(58)),
+                    220097,
+                    58,
                     true});
             return @__ctrl;
         }
@@ -627,8 +627,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(220155)),
-                    ((int)(308)),
+                    220155,
+                    308,
                     false});
             return @__ctrl;
         }
@@ -646,8 +646,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(220463)),
-                    ((int)(240)),
+                    220463,
+                    240,
                     true});
             return @__ctrl;
         }
@@ -693,8 +693,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(220703)),
-                    ((int)(307)),
+                    220703,
+                    307,
                     false});
             return @__ctrl;
         }
@@ -713,8 +713,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
-                    ((int)(221010)),
-                    ((int)(250)),
+                    221010,
+                    250,
                     true});
             return @__ctrl;
         }

@@ -51,9 +51,9 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Value = "True";
+            __ctrl.Value = "True";
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Text = "Yes";
+            __ctrl.Text = "Yes";
             
             return __ctrl;
         }
@@ -67,9 +67,9 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Value = "False";
+            __ctrl.Value = "False";
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Text = "No";
+            __ctrl.Text = "No";
             
             return __ctrl;
         }
@@ -103,11 +103,11 @@ namespace ASP {
             
             this.SelfDestructForcePassphrase = __ctrl;
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).ID = "SelfDestructForcePassphrase";
+            __ctrl.ID = "SelfDestructForcePassphrase";
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             
             // Items are added after the list exists and after its ID is set. No item is
             // preselected here, so the saved value has to be applied elsewhere before the page
@@ -152,9 +152,9 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Value = "True";
+            __ctrl.Value = "True";
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Text = "Yes";
+            __ctrl.Text = "Yes";
             
             return __ctrl;
         }
@@ -167,9 +167,9 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Value = "False";
+            __ctrl.Value = "False";
             
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Text = "No";
+            __ctrl.Text = "No";
             
             return __ctrl;
         }
@@ -201,11 +201,11 @@ namespace ASP {
             
             this.SelfDestructSeePhassphrase = __ctrl;
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).ID = "SelfDestructSeePhassphrase";
+            __ctrl.ID = "SelfDestructSeePhassphrase";
             
-            ((System.Web.UI.WebControls.RadioButtonList)(__ctrl)).RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             
             // No default selection is made here either, so the stored setting must be applied
             // before render.
@@ -251,15 +251,15 @@ namespace ASP {
             
             this.SendSelfDestructMessagesButton = __ctrl;
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ID = "SendSelfDestructMessagesButton";
+            __ctrl.ID = "SendSelfDestructMessagesButton";
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CssClass = "stLink2";
+            __ctrl.CssClass = "stLink2";
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).Text = "Send Self Destruct Message Permissions";
+            __ctrl.Text = "Send Self Destruct Message Permissions";
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CausesValidation = false;
+            __ctrl.CausesValidation = false;
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -300,11 +300,11 @@ namespace ASP {
             
             this.Label6 = __ctrl;
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ID = "Label6";
+            __ctrl.ID = "Label6";
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).Text = "Default Passphrase: ";
+            __ctrl.Text = "Default Passphrase: ";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -347,11 +347,11 @@ namespace ASP {
             
             this.SelfDestructDefaultPassphrase = __ctrl;
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "SelfDestructDefaultPassphrase";
+            __ctrl.ID = "SelfDestructDefaultPassphrase";
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -392,11 +392,11 @@ namespace ASP {
             
             this.Label7 = __ctrl;
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ID = "Label7";
+            __ctrl.ID = "Label7";
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).Text = "Separate Site URL: ";
+            __ctrl.Text = "Separate Site URL: ";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -439,13 +439,13 @@ namespace ASP {
             // server as sent.
             this.SelfDestructURL = __ctrl;
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "SelfDestructURL";
+            __ctrl.ID = "SelfDestructURL";
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).MaxLength = 100;
+            __ctrl.MaxLength = 100;
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -486,11 +486,11 @@ namespace ASP {
             
             this.Label8 = __ctrl;
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ID = "Label8";
+            __ctrl.ID = "Label8";
             
-            ((System.Web.UI.WebControls.Label)(__ctrl)).Text = "Encryption Key: ";
+            __ctrl.Text = "Encryption Key: ";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -533,11 +533,11 @@ namespace ASP {
             
             this.SelfDestructEncryptionKey = __ctrl;
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "SelfDestructEncryptionKey";
+            __ctrl.ID = "SelfDestructEncryptionKey";
             
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -598,13 +598,13 @@ namespace ASP {
             
             this.GenerateNewSelfDestructKeyButton = __ctrl;
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ID = "GenerateNewSelfDestructKeyButton";
+            __ctrl.ID = "GenerateNewSelfDestructKeyButton";
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CssClass = "stLink2";
+            __ctrl.CssClass = "stLink2";
             
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CausesValidation = false;
+            __ctrl.CausesValidation = false;
             
             ((System.Web.UI.IParserAccessor)(__ctrl)).AddParsedSubObject(this.__BuildControl__control1171());
             
@@ -648,11 +648,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Blue";
+            __ctrl.Text = "Blue";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "default.css";
+            __ctrl.Value = "default.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -673,11 +673,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Cyan";
+            __ctrl.Text = "Cyan";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "cyan.css";
+            __ctrl.Value = "cyan.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -698,11 +698,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Dark Cyan";
+            __ctrl.Text = "Dark Cyan";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "dark-cyan.css";
+            __ctrl.Value = "dark-cyan.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -722,11 +722,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Dark Green";
+            __ctrl.Text = "Dark Green";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "dark-green.css";
+            __ctrl.Value = "dark-green.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -746,11 +746,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Deep Orange";
+            __ctrl.Text = "Deep Orange";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "deep-orange.css";
+            __ctrl.Value = "deep-orange.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -770,11 +770,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Gray";
+            __ctrl.Text = "Gray";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "gray.css";
+            __ctrl.Value = "gray.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -794,11 +794,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Orange";
+            __ctrl.Text = "Orange";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "orange.css";
+            __ctrl.Value = "orange.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -818,11 +818,11 @@ namespace ASP {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Text = "Pink";
+            __ctrl.Text = "Pink";
             
-            ((Telerik.Web.UI.RadComboBoxItem)(__ctrl)).Value = "pink.css";
+            __ctrl.Value = "pink.css";
             
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -885,17 +885,17 @@ namespace ASP {
             
             this.SelfDestructCSSFile = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "SelfDestructCSSFile";
+            __ctrl.ID = "SelfDestructCSSFile";
             
-            ((Telerik.Web.UI.RadDataBoundControl)(__ctrl)).Skin = "Metro";
+            __ctrl.Skin = "Metro";
             
-            ((Telerik.Web.UI.RadDataBoundControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(180D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(180D, System.Web.UI.WebControls.UnitType.Pixel);
             
-            ((Telerik.Web.UI.RadComboBox)(__ctrl)).MaxHeight = new System.Web.UI.WebControls.Unit(220D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.MaxHeight = new System.Web.UI.WebControls.Unit(220D, System.Web.UI.WebControls.UnitType.Pixel);
             
-            ((Telerik.Web.UI.RadComboBox)(__ctrl)).AutoPostBack = true;
+            __ctrl.AutoPostBack = true;
             
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "margin-bottom: 3px !important;");
             
