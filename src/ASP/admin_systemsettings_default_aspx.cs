@@ -17,14 +17,11 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "MainPanel";
 
-            // This is the same object as __ctrl, typed as RadAjaxPanel so its layout properties
-            // can be set directly.
-            global::Telerik.Web.UI.RadAjaxPanel __parser = __ctrl;
             // Both dimensions are 100 percent of the containing element, so the panel fills its
             // parent rather than sizing to its content.
-            __parser.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
-            __parser.Height = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
-            __parser.CssClass = "mainPanel";
+            __ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
+            __ctrl.Height = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
+            __ctrl.CssClass = "mainPanel";
             // Each literal carries the markup text that sits between two server controls. Adding
             // literals and controls in strict alternation keeps the rendered HTML in the order the
             // markup declares it.
@@ -567,9 +564,7 @@ namespace ASP {
             // The page inspector is given the finished panel together with a fixed set of values
             // that identify it. The false flag here differs from the true flag passed for plain
             // literals.
-            global::admin_systemsettings_default __pageInspectorContextControl = this;
-            object [] __pageInspectorTracePair = new object [] {__ctrl, null, 28712, 252523, false};
-            __pageInspectorContextControl.__PageInspector_SetTraceData(__pageInspectorTracePair);
+            this.__PageInspector_SetTraceData(new object [] {__ctrl, null, 28712, 252523, false});
 
             // The caller receives the panel with all children attached and must add it to its own
             // parent for any of them to render.
@@ -579,18 +574,13 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control1311() {
 
-            global::System.Web.UI.LiteralControl __ctrl;
-
             // This literal carries a closing div tag. Where it is placed in the tree decides which
             // element that tag closes, so moving it changes the HTML nesting of everything around
             // it.
-            global::System.Web.UI.LiteralControl __parser = new global::System.Web.UI.LiteralControl("\r\n\r\n       \r\n\r\n       </div>\r\n    ");
-            global::admin_systemsettings_default __pageInspectorContextControl = this;
+            global::System.Web.UI.LiteralControl __ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n       \r\n\r\n       </div>\r\n    ");
             // The true flag here marks a literal, compared with the false flag passed for the
             // panel.
-            object [] __pageInspectorTracePair = new object [] {__parser, null, 281235, 34, true};
-            __pageInspectorContextControl.__PageInspector_SetTraceData(__pageInspectorTracePair);
-            __ctrl = __parser;
+            this.__PageInspector_SetTraceData(new object [] {__ctrl, null, 281235, 34, true});
             return __ctrl;
         }
 

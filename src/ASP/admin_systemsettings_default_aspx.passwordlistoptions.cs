@@ -17,7 +17,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem @__BuildControl__control1033() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @Item1;
             @Item1 = new global::Telerik.Web.UI.RadComboBoxItem();
             @Item1.ApplyStyleSheetSkin(this);
@@ -35,8 +34,7 @@ namespace ASP
                         210835,
                         108,
                         false});
-            @__ctrl = @Item1;
-            return @__ctrl;
+            return @Item1;
         }
         
         /// <summary>
@@ -58,7 +56,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBox @__BuildControlDeletedPasswordListAlert() {
-            global::Telerik.Web.UI.RadComboBox @__ctrl;
             global::Telerik.Web.UI.RadComboBox @DeletedPasswordListAlert1;
             @DeletedPasswordListAlert1 = new global::Telerik.Web.UI.RadComboBox();
             // The page field is assigned first, before any configuration, so the field and the
@@ -80,8 +77,7 @@ namespace ASP
                         210495,
                         534,
                         false});
-            @__ctrl = @DeletedPasswordListAlert1;
-            return @__ctrl;
+            return @DeletedPasswordListAlert1;
         }
         
         /// <summary>
@@ -91,7 +87,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1034() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal323;
             // The whitespace and line breaks are sent to the browser as they are written. The two
             // br tags give the spacing under the last setting.
@@ -102,8 +97,7 @@ namespace ASP
                         211029,
                         88,
                         true});
-            @__ctrl = @Literal323;
-            return @__ctrl;
+            return @Literal323;
         }
         
         /// <summary>
@@ -112,7 +106,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadPageView @__BuildControlPasswordListOptionsPage() {
-            global::Telerik.Web.UI.RadPageView @__ctrl;
             global::Telerik.Web.UI.RadPageView @PasswordListOptionsPage1;
             @PasswordListOptionsPage1 = new global::Telerik.Web.UI.RadPageView();
             // The tab is published on its page field before its children are added, so page code
@@ -352,8 +345,7 @@ namespace ASP
                         172408,
                         38731,
                         false});
-            @__ctrl = @PasswordListOptionsPage1;
-            return @__ctrl;
+            return @PasswordListOptionsPage1;
         }
         
         /// <summary>
@@ -362,7 +354,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1035() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal355;
             @Literal355 = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Password List Options Tab -->\r\n\r\n                <!-- Beginning of Password Options Tab -->\r\n                ");
             this.__PageInspector_SetTraceData(new object[] {
@@ -371,8 +362,7 @@ namespace ASP
                         211139,
                         139,
                         true});
-            @__ctrl = @Literal355;
-            return @__ctrl;
+            return @Literal355;
         }
         
         /// <summary>
@@ -381,7 +371,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1036() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal266;
             // The string is split with + only across source lines. It is one literal, and the
             // quote marks are escaped C# characters that render as plain quotes.
@@ -394,8 +383,7 @@ namespace ASP
                         211339,
                         346,
                         true});
-            @__ctrl = @Literal266;
-            return @__ctrl;
+            return @Literal266;
         }
         
         /// <summary>
@@ -404,7 +392,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image @__BuildControlImage7() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
             global::System.Web.UI.WebControls.Image @Image76;
             @Image76 = new global::System.Web.UI.WebControls.Image();
             // The icon is published on its page field so page code can change or hide it.
@@ -426,8 +413,7 @@ namespace ASP
                         211685,
                         299,
                         false});
-            @__ctrl = @Image76;
-            return @__ctrl;
+            return @Image76;
         }
         
         /// <summary>
@@ -435,7 +421,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1037() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal270;
             @Literal270 = new global::System.Web.UI.LiteralControl("<br />\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
@@ -444,8 +429,7 @@ namespace ASP
                         211984,
                         32,
                         true});
-            @__ctrl = @Literal270;
-            return @__ctrl;
+            return @Literal270;
         }
         
         /// <summary>
@@ -455,7 +439,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1039() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item077;
             @Item077 = new global::System.Web.UI.WebControls.ListItem();
             // The Value strings "True" and "False" are what SelectedValue returns on postback.
@@ -464,8 +447,7 @@ namespace ASP
             @Item077.Value = "True";
             @Item077.Selected = true;
             @Item077.Text = "Yes";
-            @__ctrl = @Item077;
-            return @__ctrl;
+            return @Item077;
         }
         
         /// <summary>
@@ -473,13 +455,11 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1040() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item178;
             @Item178 = new global::System.Web.UI.WebControls.ListItem();
             @Item178.Value = "False";
             @Item178.Text = "No";
-            @__ctrl = @Item178;
-            return @__ctrl;
+            return @Item178;
         }
         
         /// <summary>
@@ -500,7 +480,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList @__BuildControlSyncLinkedPasswordDeleteStatus() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @SyncLinkedPasswordDeleteStatus33;
             @SyncLinkedPasswordDeleteStatus33 = new global::System.Web.UI.WebControls.RadioButtonList();
             // The field is set before the items are added, so the field always refers to the
@@ -520,8 +499,7 @@ namespace ASP
                         212016,
                         316,
                         false});
-            @__ctrl = @SyncLinkedPasswordDeleteStatus33;
-            return @__ctrl;
+            return @SyncLinkedPasswordDeleteStatus33;
         }
         
         /// <summary>
@@ -530,7 +508,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1041() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal234;
             @Literal234 = new global::System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n      \r\n                        <strong>Enable the ‘View & Compare History of Changes’ menu option for Password recor" +
                     "ds for users who have the following permissions to the Password List:</strong><b" +
@@ -541,8 +518,7 @@ namespace ASP
                         212332,
                         269,
                         true});
-            @__ctrl = @Literal234;
-            return @__ctrl;
+            return @Literal234;
         }
         
         /// <summary>
@@ -552,24 +528,20 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1043() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item50;
             @Item50 = new global::System.Web.UI.WebControls.ListItem();
             @Item50.Value = "1";
             @Item50.Text = "View Access";
-            @__ctrl = @Item50;
-            return @__ctrl;
+            return @Item50;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1044() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item51;
             @Item51 = new global::System.Web.UI.WebControls.ListItem();
             @Item51.Value = "5";
             @Item51.Text = "Modify Access";
-            @__ctrl = @Item51;
-            return @__ctrl;
+            return @Item51;
         }
         
         /// <summary>
@@ -577,13 +549,11 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1045() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item52;
             @Item52 = new global::System.Web.UI.WebControls.ListItem();
             @Item52.Value = "10";
             @Item52.Text = "Administrator Access";
-            @__ctrl = @Item52;
-            return @__ctrl;
+            return @Item52;
         }
         
         /// <summary>
@@ -606,7 +576,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.CheckBoxList @__BuildControlEnableCompareScreen() {
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             global::System.Web.UI.WebControls.CheckBoxList @EnableCompareScreen35;
             @EnableCompareScreen35 = new global::System.Web.UI.WebControls.CheckBoxList();
             this.EnableCompareScreen = @EnableCompareScreen35;
@@ -626,8 +595,7 @@ namespace ASP
                         212601,
                         404,
                         false});
-            @__ctrl = @EnableCompareScreen35;
-            return @__ctrl;
+            return @EnableCompareScreen35;
         }
         
         /// <summary>
@@ -636,7 +604,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1046() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal195;
             @Literal195 = new global::System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>On the ‘View & Compare History of Changes’ screen for Password records:</s" +
                     "trong><br />\r\n                        ");
@@ -646,8 +613,7 @@ namespace ASP
                         213005,
                         188,
                         true});
-            @__ctrl = @Literal195;
-            return @__ctrl;
+            return @Literal195;
         }
         
         /// <summary>
@@ -656,35 +622,29 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1048() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item56;
             @Item56 = new global::System.Web.UI.WebControls.ListItem();
             @Item56.Value = "1";
             @Item56.Text = "Show the value of the password fields";
-            @__ctrl = @Item56;
-            return @__ctrl;
+            return @Item56;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1049() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item57;
             @Item57 = new global::System.Web.UI.WebControls.ListItem();
             @Item57.Value = "2";
             @Item57.Text = "Mask the value of the password fields";
-            @__ctrl = @Item57;
-            return @__ctrl;
+            return @Item57;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1050() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item58;
             @Item58 = new global::System.Web.UI.WebControls.ListItem();
             @Item58.Value = "3";
             @Item58.Text = "Hide the password fields altogether";
-            @__ctrl = @Item58;
-            return @__ctrl;
+            return @Item58;
         }
         
         /// <summary>
@@ -707,7 +667,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList @__BuildControlCompareScreenPasswordVisibility() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @CompareScreenPasswordVisibility39;
             @CompareScreenPasswordVisibility39 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.CompareScreenPasswordVisibility = @CompareScreenPasswordVisibility39;
@@ -723,8 +682,7 @@ namespace ASP
                         213193,
                         466,
                         false});
-            @__ctrl = @CompareScreenPasswordVisibility39;
-            return @__ctrl;
+            return @CompareScreenPasswordVisibility39;
         }
         
         /// <summary>
@@ -733,7 +691,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1051() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal227;
             @Literal227 = new global::System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Prevent users from using their \'Personal\' Password Generator Policy " +
                     "settings:</strong><br />\r\n                        ");
@@ -743,8 +700,7 @@ namespace ASP
                         213659,
                         194,
                         true});
-            @__ctrl = @Literal227;
-            return @__ctrl;
+            return @Literal227;
         }
         
         /// <summary>
@@ -752,24 +708,20 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1053() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item62;
             @Item62 = new global::System.Web.UI.WebControls.ListItem();
             @Item62.Value = "True";
             @Item62.Text = "Yes";
-            @__ctrl = @Item62;
-            return @__ctrl;
+            return @Item62;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1054() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item63;
             @Item63 = new global::System.Web.UI.WebControls.ListItem();
             @Item63.Value = "False";
             @Item63.Text = "No";
-            @__ctrl = @Item63;
-            return @__ctrl;
+            return @Item63;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -786,7 +738,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList @__BuildControlPreventPersonalGenerator() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @PreventPersonalGenerator41;
             @PreventPersonalGenerator41 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.PreventPersonalGenerator = @PreventPersonalGenerator41;
@@ -803,8 +754,7 @@ namespace ASP
                         213853,
                         313,
                         false});
-            @__ctrl = @PreventPersonalGenerator41;
-            return @__ctrl;
+            return @PreventPersonalGenerator41;
         }
         
         /// <summary>
@@ -813,7 +763,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1055() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal202;
             @Literal202 = new global::System.Web.UI.LiteralControl("\r\n\r\n                         <br />\r\n\r\n                        <strong>Allow users to use the \'Expire Password Now\' menu when they only have View access " +
                     "to the password:</strong><br />\r\n                        ");
@@ -823,30 +772,25 @@ namespace ASP
                         214166,
                         210,
                         true});
-            @__ctrl = @Literal202;
-            return @__ctrl;
+            return @Literal202;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1057() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item66;
             @Item66 = new global::System.Web.UI.WebControls.ListItem();
             @Item66.Value = "True";
             @Item66.Text = "Yes";
-            @__ctrl = @Item66;
-            return @__ctrl;
+            return @Item66;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1058() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item67;
             @Item67 = new global::System.Web.UI.WebControls.ListItem();
             @Item67.Value = "False";
             @Item67.Text = "No";
-            @__ctrl = @Item67;
-            return @__ctrl;
+            return @Item67;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -863,7 +807,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList @__BuildControlExpireNowViewAccess() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @ExpireNowViewAccess43;
             @ExpireNowViewAccess43 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.ExpireNowViewAccess = @ExpireNowViewAccess43;
@@ -878,8 +821,7 @@ namespace ASP
                         214376,
                         308,
                         false});
-            @__ctrl = @ExpireNowViewAccess43;
-            return @__ctrl;
+            return @ExpireNowViewAccess43;
         }
         
         /// <summary>
@@ -888,7 +830,6 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control1059() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @Literal177;
             @Literal177 = new global::System.Web.UI.LiteralControl("\r\n\r\n                         <br />\r\n\r\n                        <strong>When adding new password records where the Password List is configured for Passwor" +
                     "d Resets, do you want to automatically check the Password Reset and Account Hear" +
@@ -899,8 +840,7 @@ namespace ASP
                         214684,
                         291,
                         true});
-            @__ctrl = @Literal177;
-            return @__ctrl;
+            return @Literal177;
         }
         
         /// <summary>
@@ -909,13 +849,11 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1061() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item69;
             @Item69 = new global::System.Web.UI.WebControls.ListItem();
             @Item69.Value = "True";
             @Item69.Text = "Yes";
-            @__ctrl = @Item69;
-            return @__ctrl;
+            return @Item69;
         }
         
         /// <summary>
@@ -923,13 +861,11 @@ namespace ASP
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control1062() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
             System.Web.UI.WebControls.ListItem @Item70;
             @Item70 = new global::System.Web.UI.WebControls.ListItem();
             @Item70.Value = "False";
             @Item70.Text = "No";
-            @__ctrl = @Item70;
-            return @__ctrl;
+            return @Item70;
         }
     }
 }

@@ -6,7 +6,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control925() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
             @__ctrl1.ApplyStyleSheetSkin(this.Page);
@@ -14,8 +13,7 @@ namespace ASP {
             @__ctrl1.Value = "macintosh";
             @__ctrl1.ToolTip = "CodePage = macintosh";
             this.__PageInspector_SetTraceData(@__ctrl1, null, 193058, 106, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -23,7 +21,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control926() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
             @__ctrl1.ApplyStyleSheetSkin(this.Page);
@@ -31,8 +28,7 @@ namespace ASP {
             @__ctrl1.Value = "Windows-1252";
             @__ctrl1.ToolTip = "CodePage = Windows-1252";
             this.__PageInspector_SetTraceData(@__ctrl1, null, 193198, 116, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -473,7 +469,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::Telerik.Web.UI.RadComboBox __BuildControlCodePage() {
-            global::Telerik.Web.UI.RadComboBox @__ctrl;
             global::Telerik.Web.UI.RadComboBox @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBox();
             this.CodePage = @__ctrl1;
@@ -485,8 +480,7 @@ namespace ASP {
             @__ctrl1.Attributes["style"] = "padding-top: 10px;";
             this.__BuildControl__control784(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 173843, 19557, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -494,7 +488,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control927() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 193400, 256, true);
@@ -504,8 +497,7 @@ namespace ASP {
 
                         <strong>When creating nested Password Lists, users must have the following permissions on the parent Folder (Admin access is always allowed):</strong><br />
                         ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -513,13 +505,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control929() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "View";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -527,13 +517,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control930() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Modify";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -554,7 +542,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlCreatePLParentAccess() {
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.CheckBoxList();
             this.CreatePLParentAccess = @__ctrl1;
@@ -564,8 +551,7 @@ namespace ASP {
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control928(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 193656, 307, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -573,13 +559,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control931() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 193963, 157, true);
             @__ctrl1.Text = "\r\n                        <br /><br />\r\n\r\n                        <strong>Modify permissions for Password Lists can:</strong>&nbsp;\r\n                        ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -587,13 +571,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control933() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Add Passwords";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -601,13 +583,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control934() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Edit Passwords";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -615,13 +595,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control935() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Delete Passwords";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -645,7 +623,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlModifyPermission() {
-            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.CheckBoxList();
             this.ModifyPermission = @__ctrl1;
@@ -655,8 +632,7 @@ namespace ASP {
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control932(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 194120, 408, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -664,7 +640,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control936() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 194528, 433, true);
@@ -675,8 +650,7 @@ namespace ASP {
                         <strong>When administering Password List permissions from within the 'Administration' area, prevent Security Administrators from granting themselves permissions to passwords - either via their own account, or security groups which they are a member of:</strong>
                         <br />
                         ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -684,14 +658,12 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control938() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Selected = true;
             @__ctrl1.Text = "Yes";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -699,13 +671,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control939() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "False";
             @__ctrl1.Text = "No";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -726,7 +696,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventSecAdminPLPermissions() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.PreventSecAdminPLPermissions = @__ctrl1;
@@ -735,8 +704,7 @@ namespace ASP {
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control937(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 194961, 313, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -744,7 +712,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control940() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 195274, 300, true);
@@ -755,8 +722,7 @@ namespace ASP {
                          <strong>When users create a Password List and copy permissions from another Password List or Template, also add permissions for the user creating the Password List:</strong>
                         <br />
                         ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -764,14 +730,12 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control942() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Selected = true;
             @__ctrl1.Text = "Yes";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -779,13 +743,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control943() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "False";
             @__ctrl1.Text = "No";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -806,7 +768,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddCreatorToTemplatePermissions() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.AddCreatorToTemplatePermissions = @__ctrl1;
@@ -815,8 +776,7 @@ namespace ASP {
             @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control941(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 195574, 316, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -824,7 +784,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control944() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 195890, 197, true);
@@ -834,8 +793,7 @@ namespace ASP {
 
                         <strong>Hide the Inbuilt Password List Templates from all users:</strong>&nbsp;
                         ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -843,13 +801,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control946() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Yes";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -857,13 +813,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control947() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "False";
             @__ctrl1.Text = "No";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -884,7 +838,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlHideInbuiltTemplates() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.HideInbuiltTemplates = @__ctrl1;
@@ -894,8 +847,7 @@ namespace ASP {
             @__ctrl1.AutoPostBack = true;
             this.__BuildControl__control945(@__ctrl1.Items);
             this.__PageInspector_SetTraceData(@__ctrl1, null, 196087, 309, false);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -903,7 +855,6 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control948() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.LiteralControl();
             this.__PageInspector_SetTraceData(@__ctrl1, null, 196396, 256, true);
@@ -913,8 +864,7 @@ namespace ASP {
 
                         <strong>When copying settings from a Template to a Password List, also copy the following field values:</strong>&nbsp;(not applicable to Add Password List Wizard)
                         ";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -922,13 +872,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control950() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Password List Name";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -936,13 +884,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control951() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl1.Value = "True";
             @__ctrl1.Text = "Description";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>

@@ -396,9 +396,7 @@ namespace ASP {
                 // as seconds, so 30 means a thirty-second wait. It must be validated wherever it
                 // is read.
                 @__ctrl.MaxLength = 100;
-                System.Web.UI.WebControls.Unit @__unit;
-                @__unit = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
-                @__ctrl.Width = @__unit;
+                @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
                 this.__PageInspector_SetTraceData(@__ctrl, null, 228934, 101, false);
                 return @__ctrl;
         }
@@ -489,9 +487,7 @@ namespace ASP {
                 // The path is capped at 255 characters in the browser only. Nothing here checks
                 // that the folder exists.
                 @__ctrl.MaxLength = 255;
-                System.Web.UI.WebControls.Unit @__unit;
-                @__unit = new System.Web.UI.WebControls.Unit(300, System.Web.UI.WebControls.UnitType.Pixel);
-                @__ctrl.Width = @__unit;
+                @__ctrl.Width = new System.Web.UI.WebControls.Unit(300, System.Web.UI.WebControls.UnitType.Pixel);
                 this.__PageInspector_SetTraceData(@__ctrl, null, 230279, 90, false);
                 return @__ctrl;
         }
@@ -604,9 +600,7 @@ namespace ASP {
                 // The host name box takes up to 100 characters of free text. No format check is
                 // made here, and an empty value is allowed by this control.
                 @__ctrl.MaxLength = 100;
-                System.Web.UI.WebControls.Unit @__unit;
-                @__unit = new System.Web.UI.WebControls.Unit(170, System.Web.UI.WebControls.UnitType.Pixel);
-                @__ctrl.Width = @__unit;
+                @__ctrl.Width = new System.Web.UI.WebControls.Unit(170, System.Web.UI.WebControls.UnitType.Pixel);
                 this.__PageInspector_SetTraceData(@__ctrl, null, 231941, 90, false);
                 return @__ctrl;
         }
@@ -636,9 +630,7 @@ namespace ASP {
                 // 65535, so non-numeric or out-of-range input has to be rejected when the value is
                 // used.
                 @__ctrl.MaxLength = 100;
-                System.Web.UI.WebControls.Unit @__unit;
-                @__unit = new System.Web.UI.WebControls.Unit(170, System.Web.UI.WebControls.UnitType.Pixel);
-                @__ctrl.Width = @__unit;
+                @__ctrl.Width = new System.Web.UI.WebControls.Unit(170, System.Web.UI.WebControls.UnitType.Pixel);
                 // 514 is the well-known syslog port. It is only the initial text, and a saved or
                 // posted value replaces it.
                 @__ctrl.Text = "514";
